@@ -1,0 +1,57 @@
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+	using System;
+	using System.ComponentModel;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// XML text content of this element, stored as a boolean. Setting Value marks __ValueSpecified,
+	/// while assigning __Value directly does not.
+	/// </summary>
+	[System.Serializable()]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="AdValoremIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class AdValoremIndicatorType
+    {
+		                
+		#region public fields
+
+		[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public bool __Value;
+        /// <summary>
+        /// Kept out of the XML. It starts false and only the Value setter changes it.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlIgnore]
+        public Boolean __ValueSpecified;
+        [System.Xml.Serialization.XmlIgnore]
+        public Boolean Value
+        {
+            get
+            {
+                return this.__Value;
+            }
+            set
+            {
+                // Assigning the value and the flag together keeps them in step. A stored false
+                // still counts as specified.
+                this.__Value = value;
+                this.__ValueSpecified = true;
+            }
+        }
+		
+		#endregion
+		
+		#region constructors 
+		
+		/// <summary>
+		/// Leaves __Value at false and unspecified.
+		/// </summary>
+		public AdValoremIndicatorType()
+		{
+		}
+
+		#endregion
+	}
+}

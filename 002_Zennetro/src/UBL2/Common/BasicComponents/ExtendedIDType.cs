@@ -1,0 +1,14 @@
+using Zennetro.UBL2.Types.Unqualified;
+
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+	/// <summary>
+	/// A type revision of the ID_ Type.
+	/// </summary>
+	[System.Serializable()]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="ExtendedIDType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")] 
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public partial class ExtendedIDType : IdentifierType
+	{
+	}
+}

@@ -1,0 +1,16 @@
+namespace Zennetro.UBL2.Common.BasicComponents
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Element type in the common basic components namespace; adds nothing to the unqualified
+    /// quantity type it extends.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TotalGoodsItemQuantityType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Serializable()]
+    public class TotalGoodsItemQuantityType : Types.Unqualified.QuantityType {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using Zennetro.UBL2.Common.BasicComponents;
+using Zennetro.UBL2.Common.AggregateComponents;
+
+namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate {
+    /// <summary>
+    /// Namespace URN of the CatalogueItemSpecificationUpdate document. Must match the XML namespace
+    /// exactly.
+    /// </summary>
+    public struct Declarations {
+        public const string SchemaVersion
+            ="urn:oasis:names:specification:ubl:schema:xsd:CatalogueItemSpecificationUpdate-2";
+    }
+} // end namespace

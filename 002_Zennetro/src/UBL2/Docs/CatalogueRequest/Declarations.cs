@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using Zennetro.UBL2.Common.BasicComponents;
+using Zennetro.UBL2.Common.AggregateComponents;
+
+namespace Zennetro.UBL2.Docs.CatalogueRequest {
+    /// <summary>
+    /// Namespace URN of the CatalogueRequest document, compared as an exact string.
+    /// </summary>
+    public struct Declarations {
+        public const string SchemaVersion
+            ="urn:oasis:names:specification:ubl:schema:xsd:CatalogueRequest-2";
+    }
+} // end namespace

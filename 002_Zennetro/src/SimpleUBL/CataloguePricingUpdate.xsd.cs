@@ -11,6 +11,10 @@ namespace Zennetro.SimpleUBL {
     using Zennetro.UBL2.Common.ExtensionComponents;
     using Zennetro.UBL2.Common.AggregateComponents;
     using Zennetro.UBL2.Docs.CataloguePricingUpdate;
+    using Party = Zennetro.SimpleUBL.Common.Party;
+    using Text = Zennetro.SimpleUBL.Common.Text;
+    using Contract = Zennetro.SimpleUBL.Common.Contract;
+    using Language = Zennetro.SimpleUBL.Common.Language;
     
 	/// <summary>
 	/// Wraps the serializable catalogue pricing update type. Every optional single-valued member is

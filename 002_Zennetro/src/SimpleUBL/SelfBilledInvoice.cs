@@ -575,7 +575,7 @@ namespace Zennetro.SimpleUBL
             // Lists are cleared and rebuilt in document order, so earlier additions are discarded.
             m_Note.Clear();
             Text __Note;
-            foreach (var c in innerClass.__NoteCollection)
+            foreach (Zennetro.UBL2.Common.BasicComponents.Note c in innerClass.__NoteCollection)
             {
                 __Note = new Text();
                 __Note.setOuterClass(c);
@@ -639,7 +639,7 @@ namespace Zennetro.SimpleUBL
 
             m_InvoicePeriod.Clear();
             Period __InvoicePeriod;
-            foreach (var c in innerClass.__InvoicePeriodCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.InvoicePeriod c in innerClass.__InvoicePeriodCollection)
             {
                 __InvoicePeriod = new Period();
                 __InvoicePeriod.setOuterClass(c);
@@ -655,7 +655,7 @@ namespace Zennetro.SimpleUBL
 
             m_BillingReference.Clear();
             BillingReference __BillingReference;
-            foreach (var c in innerClass.__BillingReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.BillingReference c in innerClass.__BillingReferenceCollection)
             {
                 __BillingReference = new BillingReference();
                 __BillingReference.setOuterClass(c);
@@ -664,7 +664,7 @@ namespace Zennetro.SimpleUBL
 
             m_ContractDocumentReference.Clear();
             DocumentReference __ContractDocumentReference;
-            foreach (var c in innerClass.__ContractDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference c in innerClass.__ContractDocumentReferenceCollection)
             {
                 __ContractDocumentReference = new DocumentReference();
                 __ContractDocumentReference.setOuterClass(c);
@@ -673,7 +673,7 @@ namespace Zennetro.SimpleUBL
 
             m_DespatchDocumentReference.Clear();
             DocumentReference __DespatchDocumentReference;
-            foreach (var c in innerClass.__DespatchDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference c in innerClass.__DespatchDocumentReferenceCollection)
             {
                 __DespatchDocumentReference = new DocumentReference();
                 __DespatchDocumentReference.setOuterClass(c);
@@ -682,7 +682,7 @@ namespace Zennetro.SimpleUBL
 
             m_ReceiptDocumentReference.Clear();
             DocumentReference __ReceiptDocumentReference;
-            foreach (var c in innerClass.__ReceiptDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference c in innerClass.__ReceiptDocumentReferenceCollection)
             {
                 __ReceiptDocumentReference = new DocumentReference();
                 __ReceiptDocumentReference.setOuterClass(c);
@@ -691,7 +691,7 @@ namespace Zennetro.SimpleUBL
 
             m_StatementDocumentReference.Clear();
             DocumentReference __StatementDocumentReference;
-            foreach (var c in innerClass.__StatementDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference c in innerClass.__StatementDocumentReferenceCollection)
             {
                 __StatementDocumentReference = new DocumentReference();
                 __StatementDocumentReference.setOuterClass(c);
@@ -700,7 +700,7 @@ namespace Zennetro.SimpleUBL
 
             m_OriginatorDocumentReference.Clear();
             DocumentReference __OriginatorDocumentReference;
-            foreach (var c in innerClass.__OriginatorDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference c in innerClass.__OriginatorDocumentReferenceCollection)
             {
                 __OriginatorDocumentReference = new DocumentReference();
                 __OriginatorDocumentReference.setOuterClass(c);
@@ -709,7 +709,7 @@ namespace Zennetro.SimpleUBL
 
             m_AdditionalDocumentReference.Clear();
             DocumentReference __AdditionalDocumentReference;
-            foreach (var c in innerClass.__AdditionalDocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference c in innerClass.__AdditionalDocumentReferenceCollection)
             {
                 __AdditionalDocumentReference = new DocumentReference();
                 __AdditionalDocumentReference.setOuterClass(c);
@@ -718,7 +718,7 @@ namespace Zennetro.SimpleUBL
 
             m_Signature.Clear();
             Zennetro.SimpleUBL.Common.Signature __Signature;
-            foreach (var c in innerClass.__SignatureCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.Signature c in innerClass.__SignatureCollection)
             {
                 __Signature = new Zennetro.SimpleUBL.Common.Signature();
                 __Signature.setOuterClass(c);
@@ -761,7 +761,7 @@ namespace Zennetro.SimpleUBL
 
             m_Delivery.Clear();
             Delivery __Delivery;
-            foreach (var c in innerClass.__DeliveryCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.Delivery c in innerClass.__DeliveryCollection)
             {
                 __Delivery = new Common.Delivery();
                 __Delivery.setOuterClass(c);
@@ -770,7 +770,7 @@ namespace Zennetro.SimpleUBL
 
             m_DeliveryTerms.Clear();
             Common.DeliveryTerms __DeliveryTerms;
-            foreach (var c in innerClass.__DeliveryTermsCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms c in innerClass.__DeliveryTermsCollection)
             {
                 __DeliveryTerms = new Common.DeliveryTerms();
                 __DeliveryTerms.setOuterClass(c);
@@ -786,7 +786,7 @@ namespace Zennetro.SimpleUBL
 
             m_PaymentTerms.Clear();
             Common.PaymentTerms __PaymentTerms;
-            foreach (var c in innerClass.__PaymentTermsCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.PaymentTerms c in innerClass.__PaymentTermsCollection)
             {
                 __PaymentTerms = new Common.PaymentTerms();
                 __PaymentTerms.setOuterClass(c);
@@ -795,7 +795,7 @@ namespace Zennetro.SimpleUBL
 
             m_PrepaidPayment.Clear();
             Common.Payment __PrepaidPayment;
-            foreach (var c in innerClass.__PrepaidPaymentCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment c in innerClass.__PrepaidPaymentCollection)
             {
                 __PrepaidPayment = new Common.Payment();
                 __PrepaidPayment.setOuterClass(c);
@@ -804,7 +804,7 @@ namespace Zennetro.SimpleUBL
 
             m_AllowanceCharge.Clear();
             Common.AllowanceCharge __AllowanceCharge;
-            foreach (var c in innerClass.__AllowanceChargeCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge c in innerClass.__AllowanceChargeCollection)
             {
                 __AllowanceCharge = new Common.AllowanceCharge();
                 __AllowanceCharge.setOuterClass(c);
@@ -841,7 +841,7 @@ namespace Zennetro.SimpleUBL
 
             m_TaxTotal.Clear();
             Common.TaxTotal __TaxTotal;
-            foreach (var c in innerClass.__TaxTotalCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.TaxTotal c in innerClass.__TaxTotalCollection)
             {
                 __TaxTotal = new Common.TaxTotal();
                 __TaxTotal.setOuterClass(c);
@@ -852,7 +852,7 @@ namespace Zennetro.SimpleUBL
 
             m_InvoiceLine.Clear();
             Common.InvoiceLine __InvoiceLine;
-            foreach (var c in innerClass.__InvoiceLineCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.InvoiceLine c in innerClass.__InvoiceLineCollection)
             {
                 __InvoiceLine = new Common.InvoiceLine();
                 __InvoiceLine.setOuterClass(c);

@@ -881,7 +881,7 @@ namespace Zennetro.SimpleUBL
             // contents instead of merging with them.
             m_Description.Clear();
             Text descriptionTemp;
-            foreach (var descriptionCurrent in innerClass.DescriptionCollection)
+            foreach (Zennetro.UBL2.Common.BasicComponents.Description descriptionCurrent in innerClass.DescriptionCollection)
             {
                 descriptionTemp = new Text();
                 descriptionTemp.setOuterClass(descriptionCurrent);
@@ -889,7 +889,7 @@ namespace Zennetro.SimpleUBL
             }
             m_Note.Clear();
             Text noteTemp;
-            foreach (var noteCurrent in innerClass.NoteCollection)
+            foreach (Zennetro.UBL2.Common.BasicComponents.Note noteCurrent in innerClass.NoteCollection)
             {
                 noteTemp = new Text();
                 noteTemp.setOuterClass(noteCurrent);
@@ -914,7 +914,7 @@ namespace Zennetro.SimpleUBL
             }
             m_OtherInstruction.Clear();
             Text otherInstructionTemp;
-            foreach (var otherInstructionCurrent in innerClass.OtherInstructionCollection)
+            foreach (Zennetro.UBL2.Common.BasicComponents.OtherInstruction otherInstructionCurrent in innerClass.OtherInstructionCollection)
             {
                 otherInstructionTemp = new Text();
                 otherInstructionTemp.setOuterClass(otherInstructionCurrent);

@@ -141,7 +141,7 @@ namespace Zennetro.SimpleUBL.Common
             // Cleared before the copy so that loading twice does not append duplicates.
             m_AllowanceCharge.Clear();
             AllowanceCharge itmOuter;
-            foreach (var itmInner in innerClass.__AllowanceChargeCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge itmInner in innerClass.__AllowanceChargeCollection)
             {
                 itmOuter = new AllowanceCharge();
                 itmOuter.setOuterClass(itmInner);

@@ -288,7 +288,7 @@ namespace Zennetro.SimpleUBL.Common
             Text __Notetemp;
             // Each inner note becomes a new Text, so the wrapper shares no objects with the inner
             // collection.
-            foreach (var __Note in innerClass.__NoteCollection)
+            foreach (Zennetro.UBL2.Common.BasicComponents.Note __Note in innerClass.__NoteCollection)
             {
                 __Notetemp = new Text();
                 __Notetemp.setOuterClass(__Note);
@@ -310,7 +310,7 @@ namespace Zennetro.SimpleUBL.Common
             //
             m_RequiredItemLocationQuantity.Clear();
             ItemLocationQuantity __RequiredItemLocationQuantitytemp;
-            foreach (var __RequiredItemLocationQuantity in innerClass.__RequiredItemLocationQuantityCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.RequiredItemLocationQuantity __RequiredItemLocationQuantity in innerClass.__RequiredItemLocationQuantityCollection)
             {
                 __RequiredItemLocationQuantitytemp = new ItemLocationQuantity();
                 __RequiredItemLocationQuantitytemp.setOuterClass(__RequiredItemLocationQuantity);

@@ -172,14 +172,14 @@ namespace Zennetro.SimpleUBL.Common {
             // to them.
             this.m_PhysicalAttribute.Clear();
             PhysicalAttribute objPhysicalAttribute;
-            foreach (var objPhysicalAttributeinItrLoop in innerClass.__PhysicalAttributeCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.PhysicalAttribute objPhysicalAttributeinItrLoop in innerClass.__PhysicalAttributeCollection) {
                 objPhysicalAttribute = new PhysicalAttribute();
                 objPhysicalAttribute.setOuterClass(objPhysicalAttributeinItrLoop);
                 this.m_PhysicalAttribute.Add(objPhysicalAttribute);
             }
             this.m_MeasurementDimension.Clear();
             Dimension objMeasurementDimension;
-            foreach (var objMeasurementDimensioninItrLoop in innerClass.__MeasurementDimensionCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.MeasurementDimension objMeasurementDimensioninItrLoop in innerClass.__MeasurementDimensionCollection) {
                 objMeasurementDimension = new Dimension();
                 objMeasurementDimension.setOuterClass(objMeasurementDimensioninItrLoop);
                 this.m_MeasurementDimension.Add(objMeasurementDimension);

@@ -326,14 +326,14 @@ namespace Zennetro.SimpleUBL.Common {
             Text objTradingRestrictions;
             // Each source entry gets a new wrapper, so the wrapper list holds no references to
             // schema objects.
-            foreach (var objTradingRestrictionsinItrLoop in innerClass.__TradingRestrictionsCollection) {
+            foreach (Zennetro.UBL2.Common.BasicComponents.TradingRestrictions objTradingRestrictionsinItrLoop in innerClass.__TradingRestrictionsCollection) {
                 objTradingRestrictions = new Text();
                 objTradingRestrictions.setOuterClass(objTradingRestrictionsinItrLoop);
                 this.m_TradingRestrictions.Add(objTradingRestrictions);
             }
             this.m_ApplicableTerritoryAddress.Clear();
             Address objApplicableTerritoryAddress;
-            foreach (var objApplicableTerritoryAddressinItrLoop in innerClass.__ApplicableTerritoryAddressCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.ApplicableTerritoryAddress objApplicableTerritoryAddressinItrLoop in innerClass.__ApplicableTerritoryAddressCollection) {
                 objApplicableTerritoryAddress = new Address();
                 objApplicableTerritoryAddress.setOuterClass(objApplicableTerritoryAddressinItrLoop);
                 this.m_ApplicableTerritoryAddress.Add(objApplicableTerritoryAddress);
@@ -345,14 +345,14 @@ namespace Zennetro.SimpleUBL.Common {
             }
             this.m_DeliveryUnit.Clear();
             DeliveryUnit objDeliveryUnit;
-            foreach (var objDeliveryUnitinItrLoop in innerClass.__DeliveryUnitCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.DeliveryUnit objDeliveryUnitinItrLoop in innerClass.__DeliveryUnitCollection) {
                 objDeliveryUnit = new DeliveryUnit();
                 objDeliveryUnit.setOuterClass(objDeliveryUnitinItrLoop);
                 this.m_DeliveryUnit.Add(objDeliveryUnit);
             }
             this.m_ApplicableTaxCategory.Clear();
             TaxCategory objApplicableTaxCategory;
-            foreach (var objApplicableTaxCategoryinItrLoop in innerClass.__ApplicableTaxCategoryCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.ApplicableTaxCategory objApplicableTaxCategoryinItrLoop in innerClass.__ApplicableTaxCategoryCollection) {
                 objApplicableTaxCategory = new TaxCategory();
                 objApplicableTaxCategory.setOuterClass(objApplicableTaxCategoryinItrLoop);
                 this.m_ApplicableTaxCategory.Add(objApplicableTaxCategory);

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zennetro.UBL2.Common.AggregateComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using W3CBasicDatatypes = Zennetro.UBL2.W3C.BasicDatatypes;
 
 
 namespace Zennetro.SimpleUBL.Common

@@ -608,7 +608,7 @@ namespace Zennetro.SimpleUBL.Common
             // not merge old and new items.
             m_PaymentTerms.Clear();
             PaymentTerms itmOuter;
-            foreach (var itmInner in innerClass.__PaymentTermsCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.PaymentTerms itmInner in innerClass.__PaymentTermsCollection)
             {
                 itmOuter = new PaymentTerms();
                 itmOuter.setOuterClass(itmInner);
@@ -652,7 +652,7 @@ namespace Zennetro.SimpleUBL.Common
             }
             m_InvoicePeriod.Clear();
             Period itmOuter_InvoicePeriod;
-            foreach (var itmInner in innerClass.__InvoicePeriodCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.InvoicePeriod itmInner in innerClass.__InvoicePeriodCollection)
             {
                 itmOuter_InvoicePeriod = new Period();
                 itmOuter_InvoicePeriod.setOuterClass(itmInner);
@@ -660,7 +660,7 @@ namespace Zennetro.SimpleUBL.Common
             }
             m_BillingReference.Clear();
             BillingReference itmOuter_BillingReference;
-            foreach (var itmInner in innerClass.__BillingReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.BillingReference itmInner in innerClass.__BillingReferenceCollection)
             {
                 itmOuter_BillingReference = new BillingReference();
                 itmOuter_BillingReference.setOuterClass(itmInner);
@@ -668,7 +668,7 @@ namespace Zennetro.SimpleUBL.Common
             }
             m_DocumentReference.Clear();
             DocumentReference itmOuter_DocumentReference;
-            foreach (var itmInner in innerClass.__DocumentReferenceCollection)
+            foreach (Zennetro.UBL2.Common.AggregateComponents.DocumentReference itmInner in innerClass.__DocumentReferenceCollection)
             {
                 itmOuter_DocumentReference = new DocumentReference();
                 itmOuter_DocumentReference.setOuterClass(itmInner);

@@ -132,14 +132,14 @@ namespace Zennetro.SimpleUBL.Common {
             // them.
             this.m_Location.Clear();
             Text objLocation;
-            foreach (var objLocationinItrLoop in innerClass.__LocationCollection) {
+            foreach (Zennetro.UBL2.Types.Unqualified.TextType objLocationinItrLoop in innerClass.__LocationCollection) {
                 objLocation = new Text();
                 objLocation.setOuterClass(objLocationinItrLoop);
                 this.m_Location.Add(objLocation);
             }
             this.m_MeasurementDimension.Clear();
             Dimension objMeasurementDimension;
-            foreach (var objMeasurementDimensioninItrLoop in innerClass.__MeasurementDimensionCollection) {
+            foreach (Zennetro.UBL2.Common.AggregateComponents.MeasurementDimension objMeasurementDimensioninItrLoop in innerClass.__MeasurementDimensionCollection) {
                 objMeasurementDimension = new Dimension();
                 objMeasurementDimension.setOuterClass(objMeasurementDimensioninItrLoop);
                 this.m_MeasurementDimension.Add(objMeasurementDimension);

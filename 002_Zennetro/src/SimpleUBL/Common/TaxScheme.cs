@@ -245,7 +245,7 @@ namespace Zennetro.SimpleUBL.Common
       // order.
       m_JurisdictionRegionAddress.Clear();
       Address item0;
-      foreach (var item in innerClass.__JurisdictionRegionAddressCollection)
+      foreach (Zennetro.UBL2.Common.AggregateComponents.JurisdictionRegionAddress item in innerClass.__JurisdictionRegionAddressCollection)
       {
         item0 = new Address();
         item0.setOuterClass(item);

@@ -130,7 +130,7 @@ namespace Zennetro.SimpleUBL.Common
       // The list is rebuilt from scratch so a second read does not append duplicates.
       m_Description.Clear();
       Text text2;
-      foreach (var entity in innerClass.__DescriptionCollection)
+      foreach (Zennetro.UBL2.Common.BasicComponents.Description entity in innerClass.__DescriptionCollection)
       {
         text2 = new Text();
         text2.setOuterClass(entity);

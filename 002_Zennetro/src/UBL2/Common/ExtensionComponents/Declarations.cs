@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DataTypes.Common;
 
 namespace Zennetro.UBL2.Common.ExtensionComponents {
     /// <summary>

@@ -3,12 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using Zennetro.UBL2.Common.AggregateComponents;
 using System.Xml.Serialization;
-using Zennetro.UBL2.Common.AbstractComponents;
 using Zennetro.UBL2.Common.BasicComponents;
-using Zennetro.UBL2.Common.SignatureComponents;
-using Zennetro.UBL2.Types.QualifiedDataTypes;
 using Zennetro.UBL2.Types.Unqualified;
-using Zennetro.UBL2.Types.CoreComponentParameter;
 
 namespace Zennetro.UBL2.Docs.Quotation
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Zennetro.UBL2.Attributes.Common;
 
 namespace Zennetro.UBL2.Types.Unqualified
 {

@@ -1,0 +1,353 @@
+namespace Zennetro.UBL2.Common.AggregateComponents
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="InvoiceLineType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public partial class InvoiceLineType
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ID), ElementName="ID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ID __ID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.UUID), ElementName="UUID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.UUID __UUID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.Note __Note;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.InvoicedQuantity), ElementName="InvoicedQuantity", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.InvoicedQuantity __InvoicedQuantity;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.LineExtensionAmount), ElementName="LineExtensionAmount", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.LineExtensionAmount __LineExtensionAmount;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.TaxPointDate), ElementName="TaxPointDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.TaxPointDate __TaxPointDate;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.AccountingCostCode), ElementName="AccountingCostCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.AccountingCostCode __AccountingCostCode;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.AccountingCost), ElementName="AccountingCost", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.AccountingCost __AccountingCost;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.FreeOfChargeIndicator), ElementName="FreeOfChargeIndicator", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.FreeOfChargeIndicator __FreeOfChargeIndicator;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OrderLineReference), ElementName="OrderLineReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLineReferenceCollection __OrderLineReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchLineReference), ElementName="DespatchLineReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLineReferenceCollection __DespatchLineReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReference), ElementName="ReceiptLineReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReferenceCollection __ReceiptLineReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.BillingReference), ElementName="BillingReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection __BillingReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DocumentReference), ElementName="DocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection __DocumentReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PricingReference), ElementName="PricingReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.PricingReference __PricingReference;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OriginatorParty), ElementName="OriginatorParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorParty __OriginatorParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Delivery), ElementName="Delivery", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection __DeliveryCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PaymentTerms), ElementName="PaymentTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection __PaymentTermsCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge), ElementName="AllowanceCharge", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection __AllowanceChargeCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxTotal), ElementName="TaxTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection __TaxTotalCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Item), ElementName="Item", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.Item __Item;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Price), ElementName="Price", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.Price __Price;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms), ElementName="DeliveryTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms __DeliveryTerms;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ID ID
+		{
+			get
+			{
+				if (this.__ID == null) { this.__ID = new Zennetro.UBL2.Common.BasicComponents.ID(); }
+				return this.__ID;
+			}
+			set { this.__ID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.UUID UUID
+		{
+			get
+			{
+				if (this.__UUID == null) { this.__UUID = new Zennetro.UBL2.Common.BasicComponents.UUID(); }
+				return this.__UUID;
+			}
+			set { this.__UUID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.Note Note
+		{
+			get
+			{
+				if (this.__Note == null) { this.__Note = new Zennetro.UBL2.Common.BasicComponents.Note(); }
+				return this.__Note;
+			}
+			set { this.__Note = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.InvoicedQuantity InvoicedQuantity
+		{
+			get
+			{
+				if (this.__InvoicedQuantity == null) { this.__InvoicedQuantity = new Zennetro.UBL2.Common.BasicComponents.InvoicedQuantity(); }
+				return this.__InvoicedQuantity;
+			}
+			set { this.__InvoicedQuantity = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.LineExtensionAmount LineExtensionAmount
+		{
+			get
+			{
+				if (this.__LineExtensionAmount == null) { this.__LineExtensionAmount = new Zennetro.UBL2.Common.BasicComponents.LineExtensionAmount(); }
+				return this.__LineExtensionAmount;
+			}
+			set { this.__LineExtensionAmount = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.TaxPointDate TaxPointDate
+		{
+			get
+			{
+				if (this.__TaxPointDate == null) { this.__TaxPointDate = new Zennetro.UBL2.Common.BasicComponents.TaxPointDate(); }
+				return this.__TaxPointDate;
+			}
+			set { this.__TaxPointDate = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.AccountingCostCode AccountingCostCode
+		{
+			get
+			{
+				if (this.__AccountingCostCode == null) { this.__AccountingCostCode = new Zennetro.UBL2.Common.BasicComponents.AccountingCostCode(); }
+				return this.__AccountingCostCode;
+			}
+			set { this.__AccountingCostCode = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.AccountingCost AccountingCost
+		{
+			get
+			{
+				if (this.__AccountingCost == null) { this.__AccountingCost = new Zennetro.UBL2.Common.BasicComponents.AccountingCost(); }
+				return this.__AccountingCost;
+			}
+			set { this.__AccountingCost = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.FreeOfChargeIndicator FreeOfChargeIndicator
+		{
+			get
+			{
+				if (this.__FreeOfChargeIndicator == null) { this.__FreeOfChargeIndicator = new Zennetro.UBL2.Common.BasicComponents.FreeOfChargeIndicator(); }
+				return this.__FreeOfChargeIndicator;
+			}
+			set { this.__FreeOfChargeIndicator = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLineReferenceCollection OrderLineReferenceCollection
+		{
+			get
+			{
+				if (this.__OrderLineReferenceCollection == null) { this.__OrderLineReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.OrderLineReferenceCollection(); }
+				return this.__OrderLineReferenceCollection;
+			}
+			set { this.__OrderLineReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLineReferenceCollection DespatchLineReferenceCollection
+		{
+			get
+			{
+				if (this.__DespatchLineReferenceCollection == null) { this.__DespatchLineReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DespatchLineReferenceCollection(); }
+				return this.__DespatchLineReferenceCollection;
+			}
+			set { this.__DespatchLineReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReferenceCollection ReceiptLineReferenceCollection
+		{
+			get
+			{
+				if (this.__ReceiptLineReferenceCollection == null) { this.__ReceiptLineReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReferenceCollection(); }
+				return this.__ReceiptLineReferenceCollection;
+			}
+			set { this.__ReceiptLineReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection BillingReferenceCollection
+		{
+			get
+			{
+				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection(); }
+				return this.__BillingReferenceCollection;
+			}
+			set { this.__BillingReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection DocumentReferenceCollection
+		{
+			get
+			{
+				if (this.__DocumentReferenceCollection == null) { this.__DocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection(); }
+				return this.__DocumentReferenceCollection;
+			}
+			set { this.__DocumentReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.PricingReference PricingReference
+		{
+			get
+			{
+				if (this.__PricingReference == null) { this.__PricingReference = new Zennetro.UBL2.Common.AggregateComponents.PricingReference(); }
+				return this.__PricingReference;
+			}
+			set { this.__PricingReference = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorParty OriginatorParty
+		{
+			get
+			{
+				if (this.__OriginatorParty == null) { this.__OriginatorParty = new Zennetro.UBL2.Common.AggregateComponents.OriginatorParty(); }
+				return this.__OriginatorParty;
+			}
+			set { this.__OriginatorParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection DeliveryCollection
+		{
+			get
+			{
+				if (this.__DeliveryCollection == null) { this.__DeliveryCollection = new Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection(); }
+				return this.__DeliveryCollection;
+			}
+			set { this.__DeliveryCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection PaymentTermsCollection
+		{
+			get
+			{
+				if (this.__PaymentTermsCollection == null) { this.__PaymentTermsCollection = new Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection(); }
+				return this.__PaymentTermsCollection;
+			}
+			set { this.__PaymentTermsCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection AllowanceChargeCollection
+		{
+			get
+			{
+				if (this.__AllowanceChargeCollection == null) { this.__AllowanceChargeCollection = new Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection(); }
+				return this.__AllowanceChargeCollection;
+			}
+			set { this.__AllowanceChargeCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection TaxTotalCollection
+		{
+			get
+			{
+				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection(); }
+				return this.__TaxTotalCollection;
+			}
+			set { this.__TaxTotalCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.Item Item
+		{
+			get
+			{
+				if (this.__Item == null) { this.__Item = new Zennetro.UBL2.Common.AggregateComponents.Item(); }
+				return this.__Item;
+			}
+			set { this.__Item = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.Price Price
+		{
+			get
+			{
+				if (this.__Price == null) { this.__Price = new Zennetro.UBL2.Common.AggregateComponents.Price(); }
+				return this.__Price;
+			}
+			set { this.__Price = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms DeliveryTerms
+		{
+			get
+			{
+				if (this.__DeliveryTerms == null) { this.__DeliveryTerms = new Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms(); }
+				return this.__DeliveryTerms;
+			}
+			set { this.__DeliveryTerms = value; }
+		}
+	}
+}

@@ -1,0 +1,23 @@
+namespace Zennetro.UBL2.Common.AggregateComponents
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="PartyIdentificationType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public partial class PartyIdentificationType
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ID), ElementName="ID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ID __ID;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ID ID
+		{
+			get
+			{
+				if (this.__ID == null) { this.__ID = new Zennetro.UBL2.Common.BasicComponents.ID(); }
+				return this.__ID;
+			}
+			set { this.__ID = value; }
+		}
+	}
+}

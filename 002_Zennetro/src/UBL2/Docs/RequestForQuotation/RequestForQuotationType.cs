@@ -1,0 +1,338 @@
+namespace Zennetro.UBL2.Docs.RequestForQuotation
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="RequestForQuotationType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:RequestForQuotation-2")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public partial class RequestForQuotationType
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions), ElementName="UBLExtensions", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions __UBLExtensions;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.UBLVersionID), ElementName="UBLVersionID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.UBLVersionID __UBLVersionID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.CustomizationID), ElementName="CustomizationID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.CustomizationID __CustomizationID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ProfileID), ElementName="ProfileID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ProfileID __ProfileID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ID), ElementName="ID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ID __ID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.CopyIndicator), ElementName="CopyIndicator", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.CopyIndicator __CopyIndicator;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.UUID), ElementName="UUID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.UUID __UUID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.IssueDate), ElementName="IssueDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.IssueDate __IssueDate;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.IssueTime), ElementName="IssueTime", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.IssueTime __IssueTime;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.NoteCollection __NoteCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.PricingCurrencyCode), ElementName="PricingCurrencyCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.PricingCurrencyCode __PricingCurrencyCode;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.LineCountNumeric), ElementName="LineCountNumeric", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.LineCountNumeric __LineCountNumeric;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CatalogueDocumentReference), ElementName="CatalogueDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueDocumentReference __CatalogueDocumentReference;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference), ElementName="AdditionalDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.SignatureCollection __SignatureCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OriginatorCustomerParty), ElementName="OriginatorCustomerParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorCustomerParty __OriginatorCustomerParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.SellerSupplierParty), ElementName="SellerSupplierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.SellerSupplierParty __SellerSupplierParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Delivery), ElementName="Delivery", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.DeliveryCollection __DeliveryCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms), ElementName="DeliveryTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.DeliveryTermsCollection __DeliveryTermsCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DestinationCountry), ElementName="DestinationCountry", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.DestinationCountry __DestinationCountry;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Contract), ElementName="Contract", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.ContractCollection __ContractCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine), ElementName="RequestForQuotationLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.RequestForQuotation.RequestForQuotationLineCollection __RequestForQuotationLineCollection;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
+		{
+			get
+			{
+				if (this.__UBLExtensions == null) { this.__UBLExtensions = new Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions(); }
+				return this.__UBLExtensions;
+			}
+			set { this.__UBLExtensions = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.UBLVersionID UBLVersionID
+		{
+			get
+			{
+				if (this.__UBLVersionID == null) { this.__UBLVersionID = new Zennetro.UBL2.Common.BasicComponents.UBLVersionID(); }
+				return this.__UBLVersionID;
+			}
+			set { this.__UBLVersionID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.CustomizationID CustomizationID
+		{
+			get
+			{
+				if (this.__CustomizationID == null) { this.__CustomizationID = new Zennetro.UBL2.Common.BasicComponents.CustomizationID(); }
+				return this.__CustomizationID;
+			}
+			set { this.__CustomizationID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ProfileID ProfileID
+		{
+			get
+			{
+				if (this.__ProfileID == null) { this.__ProfileID = new Zennetro.UBL2.Common.BasicComponents.ProfileID(); }
+				return this.__ProfileID;
+			}
+			set { this.__ProfileID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ID ID
+		{
+			get
+			{
+				if (this.__ID == null) { this.__ID = new Zennetro.UBL2.Common.BasicComponents.ID(); }
+				return this.__ID;
+			}
+			set { this.__ID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.CopyIndicator CopyIndicator
+		{
+			get
+			{
+				if (this.__CopyIndicator == null) { this.__CopyIndicator = new Zennetro.UBL2.Common.BasicComponents.CopyIndicator(); }
+				return this.__CopyIndicator;
+			}
+			set { this.__CopyIndicator = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.UUID UUID
+		{
+			get
+			{
+				if (this.__UUID == null) { this.__UUID = new Zennetro.UBL2.Common.BasicComponents.UUID(); }
+				return this.__UUID;
+			}
+			set { this.__UUID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.IssueDate IssueDate
+		{
+			get
+			{
+				if (this.__IssueDate == null) { this.__IssueDate = new Zennetro.UBL2.Common.BasicComponents.IssueDate(); }
+				return this.__IssueDate;
+			}
+			set { this.__IssueDate = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.IssueTime IssueTime
+		{
+			get
+			{
+				if (this.__IssueTime == null) { this.__IssueTime = new Zennetro.UBL2.Common.BasicComponents.IssueTime(); }
+				return this.__IssueTime;
+			}
+			set { this.__IssueTime = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.NoteCollection NoteCollection
+		{
+			get
+			{
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.RequestForQuotation.NoteCollection(); }
+				return this.__NoteCollection;
+			}
+			set { this.__NoteCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.PricingCurrencyCode PricingCurrencyCode
+		{
+			get
+			{
+				if (this.__PricingCurrencyCode == null) { this.__PricingCurrencyCode = new Zennetro.UBL2.Common.BasicComponents.PricingCurrencyCode(); }
+				return this.__PricingCurrencyCode;
+			}
+			set { this.__PricingCurrencyCode = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.LineCountNumeric LineCountNumeric
+		{
+			get
+			{
+				if (this.__LineCountNumeric == null) { this.__LineCountNumeric = new Zennetro.UBL2.Common.BasicComponents.LineCountNumeric(); }
+				return this.__LineCountNumeric;
+			}
+			set { this.__LineCountNumeric = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueDocumentReference CatalogueDocumentReference
+		{
+			get
+			{
+				if (this.__CatalogueDocumentReference == null) { this.__CatalogueDocumentReference = new Zennetro.UBL2.Common.AggregateComponents.CatalogueDocumentReference(); }
+				return this.__CatalogueDocumentReference;
+			}
+			set { this.__CatalogueDocumentReference = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+		{
+			get
+			{
+				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Docs.RequestForQuotation.AdditionalDocumentReferenceCollection(); }
+				return this.__AdditionalDocumentReferenceCollection;
+			}
+			set { this.__AdditionalDocumentReferenceCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.SignatureCollection SignatureCollection
+		{
+			get
+			{
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.RequestForQuotation.SignatureCollection(); }
+				return this.__SignatureCollection;
+			}
+			set { this.__SignatureCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorCustomerParty OriginatorCustomerParty
+		{
+			get
+			{
+				if (this.__OriginatorCustomerParty == null) { this.__OriginatorCustomerParty = new Zennetro.UBL2.Common.AggregateComponents.OriginatorCustomerParty(); }
+				return this.__OriginatorCustomerParty;
+			}
+			set { this.__OriginatorCustomerParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.SellerSupplierParty SellerSupplierParty
+		{
+			get
+			{
+				if (this.__SellerSupplierParty == null) { this.__SellerSupplierParty = new Zennetro.UBL2.Common.AggregateComponents.SellerSupplierParty(); }
+				return this.__SellerSupplierParty;
+			}
+			set { this.__SellerSupplierParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.DeliveryCollection DeliveryCollection
+		{
+			get
+			{
+				if (this.__DeliveryCollection == null) { this.__DeliveryCollection = new Zennetro.UBL2.Docs.RequestForQuotation.DeliveryCollection(); }
+				return this.__DeliveryCollection;
+			}
+			set { this.__DeliveryCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.DeliveryTermsCollection DeliveryTermsCollection
+		{
+			get
+			{
+				if (this.__DeliveryTermsCollection == null) { this.__DeliveryTermsCollection = new Zennetro.UBL2.Docs.RequestForQuotation.DeliveryTermsCollection(); }
+				return this.__DeliveryTermsCollection;
+			}
+			set { this.__DeliveryTermsCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.DestinationCountry DestinationCountry
+		{
+			get
+			{
+				if (this.__DestinationCountry == null) { this.__DestinationCountry = new Zennetro.UBL2.Common.AggregateComponents.DestinationCountry(); }
+				return this.__DestinationCountry;
+			}
+			set { this.__DestinationCountry = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.ContractCollection ContractCollection
+		{
+			get
+			{
+				if (this.__ContractCollection == null) { this.__ContractCollection = new Zennetro.UBL2.Docs.RequestForQuotation.ContractCollection(); }
+				return this.__ContractCollection;
+			}
+			set { this.__ContractCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.RequestForQuotation.RequestForQuotationLineCollection RequestForQuotationLineCollection
+		{
+			get
+			{
+				if (this.__RequestForQuotationLineCollection == null) { this.__RequestForQuotationLineCollection = new Zennetro.UBL2.Docs.RequestForQuotation.RequestForQuotationLineCollection(); }
+				return this.__RequestForQuotationLineCollection;
+			}
+			set { this.__RequestForQuotationLineCollection = value; }
+		}
+	}
+}

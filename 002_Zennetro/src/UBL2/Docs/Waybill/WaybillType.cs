@@ -1,0 +1,308 @@
+namespace Zennetro.UBL2.Docs.Waybill
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="WaybillType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:Waybill-2")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public partial class WaybillType
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions), ElementName="UBLExtensions", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions __UBLExtensions;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.UBLVersionID), ElementName="UBLVersionID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.UBLVersionID __UBLVersionID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.CustomizationID), ElementName="CustomizationID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.CustomizationID __CustomizationID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ProfileID), ElementName="ProfileID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ProfileID __ProfileID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ID), ElementName="ID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ID __ID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.CarrierAssignedID), ElementName="CarrierAssignedID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.CarrierAssignedID __CarrierAssignedID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.UUID), ElementName="UUID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.UUID __UUID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.IssueDate), ElementName="IssueDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.IssueDate __IssueDate;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.IssueTime), ElementName="IssueTime", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.IssueTime __IssueTime;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Name), ElementName="Name", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.Name __Name;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.Waybill.DescriptionCollection __DescriptionCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.Waybill.NoteCollection __NoteCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.ShippingOrderID), ElementName="ShippingOrderID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.ShippingOrderID __ShippingOrderID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.AdValoremIndicator), ElementName="AdValoremIndicator", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.AdValoremIndicator __AdValoremIndicator;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.DeclaredCarriageValueAmount), ElementName="DeclaredCarriageValueAmount", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.BasicComponents.DeclaredCarriageValueAmount __DeclaredCarriageValueAmount;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.OtherInstruction), ElementName="OtherInstruction", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.Waybill.OtherInstructionCollection __OtherInstructionCollection;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ConsignorParty), ElementName="ConsignorParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.ConsignorParty __ConsignorParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CarrierParty), ElementName="CarrierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.CarrierParty __CarrierParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.FreightForwarderParty), ElementName="FreightForwarderParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.FreightForwarderParty __FreightForwarderParty;
+
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Shipment), ElementName="Shipment", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Common.AggregateComponents.Shipment __Shipment;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
+		{
+			get
+			{
+				if (this.__UBLExtensions == null) { this.__UBLExtensions = new Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions(); }
+				return this.__UBLExtensions;
+			}
+			set { this.__UBLExtensions = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.UBLVersionID UBLVersionID
+		{
+			get
+			{
+				if (this.__UBLVersionID == null) { this.__UBLVersionID = new Zennetro.UBL2.Common.BasicComponents.UBLVersionID(); }
+				return this.__UBLVersionID;
+			}
+			set { this.__UBLVersionID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.CustomizationID CustomizationID
+		{
+			get
+			{
+				if (this.__CustomizationID == null) { this.__CustomizationID = new Zennetro.UBL2.Common.BasicComponents.CustomizationID(); }
+				return this.__CustomizationID;
+			}
+			set { this.__CustomizationID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ProfileID ProfileID
+		{
+			get
+			{
+				if (this.__ProfileID == null) { this.__ProfileID = new Zennetro.UBL2.Common.BasicComponents.ProfileID(); }
+				return this.__ProfileID;
+			}
+			set { this.__ProfileID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ID ID
+		{
+			get
+			{
+				if (this.__ID == null) { this.__ID = new Zennetro.UBL2.Common.BasicComponents.ID(); }
+				return this.__ID;
+			}
+			set { this.__ID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.CarrierAssignedID CarrierAssignedID
+		{
+			get
+			{
+				if (this.__CarrierAssignedID == null) { this.__CarrierAssignedID = new Zennetro.UBL2.Common.BasicComponents.CarrierAssignedID(); }
+				return this.__CarrierAssignedID;
+			}
+			set { this.__CarrierAssignedID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.UUID UUID
+		{
+			get
+			{
+				if (this.__UUID == null) { this.__UUID = new Zennetro.UBL2.Common.BasicComponents.UUID(); }
+				return this.__UUID;
+			}
+			set { this.__UUID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.IssueDate IssueDate
+		{
+			get
+			{
+				if (this.__IssueDate == null) { this.__IssueDate = new Zennetro.UBL2.Common.BasicComponents.IssueDate(); }
+				return this.__IssueDate;
+			}
+			set { this.__IssueDate = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.IssueTime IssueTime
+		{
+			get
+			{
+				if (this.__IssueTime == null) { this.__IssueTime = new Zennetro.UBL2.Common.BasicComponents.IssueTime(); }
+				return this.__IssueTime;
+			}
+			set { this.__IssueTime = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.Name Name
+		{
+			get
+			{
+				if (this.__Name == null) { this.__Name = new Zennetro.UBL2.Common.BasicComponents.Name(); }
+				return this.__Name;
+			}
+			set { this.__Name = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.Waybill.DescriptionCollection DescriptionCollection
+		{
+			get
+			{
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.Waybill.DescriptionCollection(); }
+				return this.__DescriptionCollection;
+			}
+			set { this.__DescriptionCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.Waybill.NoteCollection NoteCollection
+		{
+			get
+			{
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.Waybill.NoteCollection(); }
+				return this.__NoteCollection;
+			}
+			set { this.__NoteCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.ShippingOrderID ShippingOrderID
+		{
+			get
+			{
+				if (this.__ShippingOrderID == null) { this.__ShippingOrderID = new Zennetro.UBL2.Common.BasicComponents.ShippingOrderID(); }
+				return this.__ShippingOrderID;
+			}
+			set { this.__ShippingOrderID = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.AdValoremIndicator AdValoremIndicator
+		{
+			get
+			{
+				if (this.__AdValoremIndicator == null) { this.__AdValoremIndicator = new Zennetro.UBL2.Common.BasicComponents.AdValoremIndicator(); }
+				return this.__AdValoremIndicator;
+			}
+			set { this.__AdValoremIndicator = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.BasicComponents.DeclaredCarriageValueAmount DeclaredCarriageValueAmount
+		{
+			get
+			{
+				if (this.__DeclaredCarriageValueAmount == null) { this.__DeclaredCarriageValueAmount = new Zennetro.UBL2.Common.BasicComponents.DeclaredCarriageValueAmount(); }
+				return this.__DeclaredCarriageValueAmount;
+			}
+			set { this.__DeclaredCarriageValueAmount = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.Waybill.OtherInstructionCollection OtherInstructionCollection
+		{
+			get
+			{
+				if (this.__OtherInstructionCollection == null) { this.__OtherInstructionCollection = new Zennetro.UBL2.Docs.Waybill.OtherInstructionCollection(); }
+				return this.__OtherInstructionCollection;
+			}
+			set { this.__OtherInstructionCollection = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.ConsignorParty ConsignorParty
+		{
+			get
+			{
+				if (this.__ConsignorParty == null) { this.__ConsignorParty = new Zennetro.UBL2.Common.AggregateComponents.ConsignorParty(); }
+				return this.__ConsignorParty;
+			}
+			set { this.__ConsignorParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.CarrierParty CarrierParty
+		{
+			get
+			{
+				if (this.__CarrierParty == null) { this.__CarrierParty = new Zennetro.UBL2.Common.AggregateComponents.CarrierParty(); }
+				return this.__CarrierParty;
+			}
+			set { this.__CarrierParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.FreightForwarderParty FreightForwarderParty
+		{
+			get
+			{
+				if (this.__FreightForwarderParty == null) { this.__FreightForwarderParty = new Zennetro.UBL2.Common.AggregateComponents.FreightForwarderParty(); }
+				return this.__FreightForwarderParty;
+			}
+			set { this.__FreightForwarderParty = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Common.AggregateComponents.Shipment Shipment
+		{
+			get
+			{
+				if (this.__Shipment == null) { this.__Shipment = new Zennetro.UBL2.Common.AggregateComponents.Shipment(); }
+				return this.__Shipment;
+			}
+			set { this.__Shipment = value; }
+		}
+	}
+}

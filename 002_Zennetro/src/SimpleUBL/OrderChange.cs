@@ -84,6 +84,7 @@ namespace Zennetro.SimpleUBL
 		private Zennetro.SimpleUBL.Common.Country m_DestinationCountry;
 		private List<Zennetro.SimpleUBL.Common.TaxTotal> m_TaxTotal = new List<Zennetro.SimpleUBL.Common.TaxTotal>();
 		private Zennetro.SimpleUBL.Common.MonetaryTotal m_AnticipatedMonetaryTotal;
+		private List<Zennetro.SimpleUBL.Common.OrderLine> m_OrderLine = new List<Zennetro.SimpleUBL.Common.OrderLine>();
 		
 		/// <summary>
 		///	Value for inner XML class for validation.
@@ -1142,6 +1143,36 @@ namespace Zennetro.SimpleUBL
 			get { return (m_AnticipatedMonetaryTotal != null);}
 		}
 		
+		/// <summary>
+		///	List of 1..n OrderLines
+		///
+		///	Elements cardinality in the structure: <a href="http://docs.oasis-open.org/ubl/os-UBL-2.0-update/xsd/maindoc/UBL-OrderChange-2.0.xsd" target="_blank">1..n</a>
+		/// </summary>	
+		public List<Zennetro.SimpleUBL.Common.OrderLine> OrderLines
+		{
+			get{return m_OrderLine;}
+		}
+		public Zennetro.SimpleUBL.Common.OrderLine getOrderLine(int index)
+		{
+			return m_OrderLine[index];
+		}
+		public void addOrderLine(Zennetro.SimpleUBL.Common.OrderLine orderLine)
+		{
+			m_OrderLine.Add(orderLine);
+		}
+		public void removeOrderLine(int index)
+		{
+			m_OrderLine.RemoveAt(index);
+		}
+		public void clearOrderLines()
+		{
+			m_OrderLine.Clear();
+		}
+		public int getOrderLinecount()
+		{
+			return m_OrderLine.Count;
+		}
+		
 
 		/// <summary>
 		///	Constructor.
@@ -1403,6 +1434,13 @@ namespace Zennetro.SimpleUBL
 				innerClass.AnticipatedMonetaryTotal = new Zennetro.UBL2.Common.AggregateComponents.AnticipatedMonetaryTotal();
 				m_AnticipatedMonetaryTotal.setInnerClass(innerClass.AnticipatedMonetaryTotal);
 			}
+			innerClass.OrderLineCollection.Clear();
+			foreach (Zennetro.SimpleUBL.Common.OrderLine __element in m_OrderLine)
+			{
+				Zennetro.UBL2.Common.AggregateComponents.OrderLine __instance = new Zennetro.UBL2.Common.AggregateComponents.OrderLine();
+				__element.setInnerClass(__instance);
+				innerClass.OrderLineCollection.Add(__instance);
+			}
 		}
 		
 		/// <summary>
@@ -1657,6 +1695,13 @@ namespace Zennetro.SimpleUBL
 			{
 				m_AnticipatedMonetaryTotal = new Zennetro.SimpleUBL.Common.MonetaryTotal();
 				m_AnticipatedMonetaryTotal.setOuterClass(innerClass.__AnticipatedMonetaryTotal);
+			}
+			m_OrderLine.Clear();
+			foreach (Zennetro.UBL2.Common.AggregateComponents.OrderLine __element in innerClass.__OrderLineCollection)
+			{
+				Zennetro.SimpleUBL.Common.OrderLine __instance = new Zennetro.SimpleUBL.Common.OrderLine();
+				__instance.setOuterClass(__element);
+				m_OrderLine.Add(__instance);
 			}
 		}
 		

@@ -223,4 +223,32 @@ namespace Zennetro.UBL2.Docs.OrderChange
 			set { base[index] = value; }
 		}
 	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OrderLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLine Add(Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.OrderLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.OrderLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.OrderLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
 }

@@ -169,6 +169,10 @@ namespace Zennetro.UBL2.Docs.OrderChange
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public Zennetro.UBL2.Common.AggregateComponents.AnticipatedMonetaryTotal __AnticipatedMonetaryTotal;
 
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OrderLine), ElementName="OrderLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public Zennetro.UBL2.Docs.OrderChange.OrderLineCollection __OrderLineCollection;
+
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
 		{
@@ -618,6 +622,17 @@ namespace Zennetro.UBL2.Docs.OrderChange
 				return this.__AnticipatedMonetaryTotal;
 			}
 			set { this.__AnticipatedMonetaryTotal = value; }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public Zennetro.UBL2.Docs.OrderChange.OrderLineCollection OrderLineCollection
+		{
+			get
+			{
+				if (this.__OrderLineCollection == null) { this.__OrderLineCollection = new Zennetro.UBL2.Docs.OrderChange.OrderLineCollection(); }
+				return this.__OrderLineCollection;
+			}
+			set { this.__OrderLineCollection = value; }
 		}
 	}
 }

@@ -823,59 +823,59 @@ namespace Zennetro.SimpleUBL
         internal void setOuterClass(Zennetro.UBL2.Docs.Waybill.WaybillType innerClass)
         {
             m_UBLVersionID = null;
-            if ((innerClass.UBLVersionID != null))
+            if ((innerClass.__UBLVersionID != null))
             {
                 m_UBLVersionID = new Identifier();
-                m_UBLVersionID.setOuterClass(innerClass.UBLVersionID);
+                m_UBLVersionID.setOuterClass(innerClass.__UBLVersionID);
             }
             m_UBLExtensions = null;
-            if ((innerClass.UBLExtensions != null))
+            if ((innerClass.__UBLExtensions != null))
             {
                 m_UBLExtensions = new UBLExtensions();
-                m_UBLExtensions.setOuterClass(innerClass.UBLExtensions);
+                m_UBLExtensions.setOuterClass(innerClass.__UBLExtensions);
             }
             m_CustomizationID = null;
-            if ((innerClass.CustomizationID != null))
+            if ((innerClass.__CustomizationID != null))
             {
                 m_CustomizationID = new Identifier();
-                m_CustomizationID.setOuterClass(innerClass.CustomizationID);
+                m_CustomizationID.setOuterClass(innerClass.__CustomizationID);
             }
             m_ProfileID = null;
-            if ((innerClass.ProfileID != null))
+            if ((innerClass.__ProfileID != null))
             {
                 m_ProfileID = new Identifier();
-                m_ProfileID.setOuterClass(innerClass.ProfileID);
+                m_ProfileID.setOuterClass(innerClass.__ProfileID);
             }
             // ID and Shipment are updated in place rather than replaced. The existing objects stay
             // shared with any caller holding a reference to them.
-            m_ID.setOuterClass(innerClass.ID);
+            m_ID.setOuterClass(innerClass.__ID);
             m_CarrierAssignedID = null;
-            if ((innerClass.CarrierAssignedID != null))
+            if ((innerClass.__CarrierAssignedID != null))
             {
                 m_CarrierAssignedID = new Identifier();
-                m_CarrierAssignedID.setOuterClass(innerClass.CarrierAssignedID);
+                m_CarrierAssignedID.setOuterClass(innerClass.__CarrierAssignedID);
             }
             m_UUID = null;
-            if ((innerClass.UUID != null))
+            if ((innerClass.__UUID != null))
             {
                 m_UUID = new Identifier();
-                m_UUID.setOuterClass(innerClass.UUID);
+                m_UUID.setOuterClass(innerClass.__UUID);
             }
             m_IssueDate = null;
-            if ((innerClass.IssueDate != null))
+            if ((innerClass.__IssueDate != null))
             {
-                m_IssueDate = innerClass.IssueDate.Value;
+                m_IssueDate = innerClass.__IssueDate.Value;
             }
             m_IssueTime = null;
-            if ((innerClass.IssueTime != null))
+            if ((innerClass.__IssueTime != null))
             {
-                m_IssueTime = innerClass.IssueTime.Value;
+                m_IssueTime = innerClass.__IssueTime.Value;
             }
             m_Name = null;
-            if ((innerClass.Name != null))
+            if ((innerClass.__Name != null))
             {
                 m_Name = new Name();
-                m_Name.setOuterClass(innerClass.Name);
+                m_Name.setOuterClass(innerClass.__Name);
             }
             // Lists are cleared before refilling, so reading replaces the previous collection
             // contents instead of merging with them.
@@ -896,21 +896,21 @@ namespace Zennetro.SimpleUBL
                 m_Note.Add(noteTemp);
             }
             m_ShippingOrderID = null;
-            if ((innerClass.ShippingOrderID != null))
+            if ((innerClass.__ShippingOrderID != null))
             {
                 m_ShippingOrderID = new Identifier();
-                m_ShippingOrderID.setOuterClass(innerClass.ShippingOrderID);
+                m_ShippingOrderID.setOuterClass(innerClass.__ShippingOrderID);
             }
             m_AdValoremIndicator = null;
-            if ((innerClass.AdValoremIndicator != null))
+            if ((innerClass.__AdValoremIndicator != null))
             {
-                m_AdValoremIndicator = innerClass.AdValoremIndicator.Value;
+                m_AdValoremIndicator = innerClass.__AdValoremIndicator.Value;
             }
             m_DeclaredCarriageValueAmount = null;
-            if ((innerClass.DeclaredCarriageValueAmount != null))
+            if ((innerClass.__DeclaredCarriageValueAmount != null))
             {
                 m_DeclaredCarriageValueAmount = new Amount();
-                m_DeclaredCarriageValueAmount.setOuterClass(innerClass.DeclaredCarriageValueAmount);
+                m_DeclaredCarriageValueAmount.setOuterClass(innerClass.__DeclaredCarriageValueAmount);
             }
             m_OtherInstruction.Clear();
             Text otherInstructionTemp;
@@ -921,24 +921,24 @@ namespace Zennetro.SimpleUBL
                 m_OtherInstruction.Add(otherInstructionTemp);
             }
             m_ConsignorParty = null;
-            if ((innerClass.ConsignorParty != null))
+            if ((innerClass.__ConsignorParty != null))
             {
                 m_ConsignorParty = new Party();
-                m_ConsignorParty.setOuterClass(innerClass.ConsignorParty);
+                m_ConsignorParty.setOuterClass(innerClass.__ConsignorParty);
             }
             m_CarrierParty = null;
-            if ((innerClass.CarrierParty != null))
+            if ((innerClass.__CarrierParty != null))
             {
                 m_CarrierParty = new Party();
-                m_CarrierParty.setOuterClass(innerClass.CarrierParty);
+                m_CarrierParty.setOuterClass(innerClass.__CarrierParty);
             }
             m_FreightForwarderParty = null;
-            if ((innerClass.FreightForwarderParty != null))
+            if ((innerClass.__FreightForwarderParty != null))
             {
                 m_FreightForwarderParty = new Party();
-                m_FreightForwarderParty.setOuterClass(innerClass.FreightForwarderParty);
+                m_FreightForwarderParty.setOuterClass(innerClass.__FreightForwarderParty);
             }
-            m_Shipment.setOuterClass(innerClass.Shipment);
+            m_Shipment.setOuterClass(innerClass.__Shipment);
         }
 
         /// <summary>

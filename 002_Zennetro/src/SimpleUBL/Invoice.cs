@@ -1419,7 +1419,6 @@ namespace Zennetro.SimpleUBL
 			// Items are stored by reference and are not copied. A line changed after it is added
 			// is written with its later values.
 			m_InvoiceLine.Add(invoiceLine);
-            new BillOfLading();
 		}
 		/// <summary>
 		/// InvoiceLine item remover

@@ -58,6 +58,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class AdditionalAccountIDCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID Add(Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class AdditionalDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class AdditionalItemIdentificationCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.AdditionalItemIdentification Add(Zennetro.UBL2.Common.AggregateComponents.AdditionalItemIdentification obj)
@@ -338,6 +394,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class BrandNameCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.BrandName Add(Zennetro.UBL2.Common.BasicComponents.BrandName obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.BrandName Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.BrandName());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.BrandName obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.BrandName obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.BrandName this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.BrandName)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class BuyerProposedSubstituteLineItemCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.BuyerProposedSubstituteLineItem Add(Zennetro.UBL2.Common.AggregateComponents.BuyerProposedSubstituteLineItem obj)
@@ -388,6 +472,118 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.CarrierParty this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.CarrierParty)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class CatalogueItemSpecificationUpdateLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine Add(Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class CatalogueLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueLine Add(Zennetro.UBL2.Common.AggregateComponents.CatalogueLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.CatalogueLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.CatalogueLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.CatalogueLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.CatalogueLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.CatalogueLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class CataloguePricingUpdateLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine Add(Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class CatalogueRequestLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine Add(Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -646,6 +842,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ContractCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.Contract Add(Zennetro.UBL2.Common.AggregateComponents.Contract obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.Contract Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.Contract());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.Contract obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.Contract obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.Contract this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.Contract)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class ContractDocumentReferenceCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference obj)
@@ -668,6 +892,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class CreditNoteLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine Add(Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.CreditNoteLine)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -702,6 +954,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DamageRemarksCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.DamageRemarks Add(Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.DamageRemarks Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DamageRemarks());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.DamageRemarks this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.DamageRemarks)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DebitNoteLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine Add(Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class DeliveryCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.Delivery Add(Zennetro.UBL2.Common.AggregateComponents.Delivery obj)
@@ -730,6 +1038,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DeliveryInstructionsCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions Add(Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DeliveryTermsCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms Add(Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class DeliveryUnitCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.DeliveryUnit Add(Zennetro.UBL2.Common.AggregateComponents.DeliveryUnit obj)
@@ -752,6 +1116,118 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.DeliveryUnit this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.DeliveryUnit)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DescriptionCodeCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.DescriptionCode Add(Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.DescriptionCode Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DescriptionCode());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.DescriptionCode this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.DescriptionCode)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DescriptionCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Description Add(Zennetro.UBL2.Common.BasicComponents.Description obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Description Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Description());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Description obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Description obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Description this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Description)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DespatchDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class DespatchLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLine Add(Zennetro.UBL2.Common.AggregateComponents.DespatchLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.DespatchLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.DespatchLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.DespatchLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.DespatchLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.DespatchLine)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -892,6 +1368,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.EndorserParty this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.EndorserParty)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ExchangeRateCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.ExchangeRate Add(Zennetro.UBL2.Common.AggregateComponents.ExchangeRate obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.ExchangeRate Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.ExchangeRate());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.ExchangeRate obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.ExchangeRate obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.ExchangeRate this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.ExchangeRate)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1060,6 +1564,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.HazardousItem this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.HazardousItem)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class InformationCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Information Add(Zennetro.UBL2.Common.BasicComponents.Information obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Information Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Information());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Information obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Information obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Information this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Information)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class InstructionNoteCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.InstructionNote Add(Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.InstructionNote Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.InstructionNote());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.InstructionNote this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.InstructionNote)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1290,6 +1850,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class KeywordCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Keyword Add(Zennetro.UBL2.Common.BasicComponents.Keyword obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Keyword Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Keyword());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Keyword obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Keyword obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Keyword this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Keyword)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class LineResponseCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.LineResponse Add(Zennetro.UBL2.Common.AggregateComponents.LineResponse obj)
@@ -1312,6 +1900,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.LineResponse this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.LineResponse)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class LocationCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Location Add(Zennetro.UBL2.Common.BasicComponents.Location obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Location Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Location());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Location obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Location obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Location this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Location)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1402,6 +2018,118 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ModelNameCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.ModelName Add(Zennetro.UBL2.Common.BasicComponents.ModelName obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.ModelName Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.ModelName());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.ModelName obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.ModelName obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.ModelName this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.ModelName)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class NoteCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Note Add(Zennetro.UBL2.Common.BasicComponents.Note obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Note Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Note());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Note obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Note obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Note this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Note)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OrderDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.OrderDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OrderLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLine Add(Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.OrderLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.OrderLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.OrderLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.OrderLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.OrderLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class OrderLineReferenceCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.OrderLineReference Add(Zennetro.UBL2.Common.AggregateComponents.OrderLineReference obj)
@@ -1424,6 +2152,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.OrderLineReference this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.OrderLineReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OrderReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.OrderReference Add(Zennetro.UBL2.Common.AggregateComponents.OrderReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.OrderReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.OrderReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.OrderReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.OrderReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.OrderReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.OrderReference)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1486,6 +2242,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OriginatorDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class OtherCommunicationCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.OtherCommunication Add(Zennetro.UBL2.Common.AggregateComponents.OtherCommunication obj)
@@ -1514,6 +2298,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class OtherInstructionCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.OtherInstruction Add(Zennetro.UBL2.Common.BasicComponents.OtherInstruction obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.OtherInstruction Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.OtherInstruction());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.OtherInstruction obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.OtherInstruction obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.OtherInstruction this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.OtherInstruction)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class PackageCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.Package Add(Zennetro.UBL2.Common.AggregateComponents.Package obj)
@@ -1536,6 +2348,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.Package this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.Package)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class PackingMaterialCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.PackingMaterial Add(Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.PackingMaterial Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PackingMaterial());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.PackingMaterial this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.PackingMaterial)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1654,6 +2494,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class PaymentIDCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.PaymentID Add(Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.PaymentID Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PaymentID());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.PaymentID this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.PaymentID)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class PaymentMeansCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.PaymentMeans Add(Zennetro.UBL2.Common.AggregateComponents.PaymentMeans obj)
@@ -1676,6 +2544,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.PaymentMeans this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.PaymentMeans)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class PaymentNoteCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.PaymentNote Add(Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.PaymentNote Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PaymentNote());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.PaymentNote this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.PaymentNote)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -1738,6 +2634,118 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class PrepaidPaymentCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment Add(Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class PriceChangeReasonCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.PriceChangeReason Add(Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.PriceChangeReason Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PriceChangeReason());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.PriceChangeReason this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.PriceChangeReason)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ReceiptDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ReceiptLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptLine Add(Zennetro.UBL2.Common.AggregateComponents.ReceiptLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.ReceiptLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.ReceiptLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.ReceiptLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.ReceiptLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.ReceiptLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class ReceiptLineReferenceCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReference Add(Zennetro.UBL2.Common.AggregateComponents.ReceiptLineReference obj)
@@ -1794,6 +2802,90 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ReferencedContractCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContract Add(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContract Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.ReferencedContract());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.ReferencedContract obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.ReferencedContract this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.ReferencedContract)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class RegistrationNationalityCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.RegistrationNationality Add(Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.RegistrationNationality Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.RegistrationNationality());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.RegistrationNationality this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.RegistrationNationality)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class RemarksCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.Remarks Add(Zennetro.UBL2.Common.BasicComponents.Remarks obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.Remarks Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Remarks());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Remarks obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.Remarks obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.Remarks this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.Remarks)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class ReminderPeriodCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.ReminderPeriod Add(Zennetro.UBL2.Common.AggregateComponents.ReminderPeriod obj)
@@ -1822,6 +2914,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class RemittanceAdviceLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine Add(Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.RemittanceAdviceLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class ReplacementRelatedItemCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.ReplacementRelatedItem Add(Zennetro.UBL2.Common.AggregateComponents.ReplacementRelatedItem obj)
@@ -1844,6 +2964,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.ReplacementRelatedItem this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.ReplacementRelatedItem)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class RequestForQuotationLineCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine Add(Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.RequestForQuotationLine)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class RequestedClassificationSchemeCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme Add(Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -2074,6 +3250,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class ShippingMarksCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.ShippingMarks Add(Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.ShippingMarks Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.ShippingMarks());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.ShippingMarks this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.ShippingMarks)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class SignatureCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.Signature Add(Zennetro.UBL2.Common.AggregateComponents.Signature obj)
@@ -2102,6 +3306,90 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class SpecialInstructionsCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.SpecialInstructions Add(Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.SpecialInstructions Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.SpecialInstructions());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.SpecialInstructions this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.SpecialInstructions)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class StatementDocumentReferenceCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.StatementDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class SummaryDescriptionCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.SummaryDescription Add(Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.SummaryDescription Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.SummaryDescription());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.SummaryDescription this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.SummaryDescription)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class SupportingDocumentReferenceCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.SupportingDocumentReference Add(Zennetro.UBL2.Common.AggregateComponents.SupportingDocumentReference obj)
@@ -2124,6 +3412,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.SupportingDocumentReference this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.SupportingDocumentReference)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class TariffDescriptionCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.TariffDescription Add(Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.TariffDescription Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.TariffDescription());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.TariffDescription this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.TariffDescription)base[index]; }
 			set { base[index] = value; }
 		}
 	}
@@ -2242,6 +3558,62 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class TradingRestrictionsCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.BasicComponents.TradingRestrictions Add(Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.BasicComponents.TradingRestrictions Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.BasicComponents.TradingRestrictions());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.BasicComponents.TradingRestrictions this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.BasicComponents.TradingRestrictions)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class TradingTermsCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.TradingTerms Add(Zennetro.UBL2.Common.AggregateComponents.TradingTerms obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.TradingTerms Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.TradingTerms());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.TradingTerms obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.TradingTerms obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.TradingTerms this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.TradingTerms)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class TransactionConditionsCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.TransactionConditions Add(Zennetro.UBL2.Common.AggregateComponents.TransactionConditions obj)
@@ -2326,6 +3698,34 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class TransportEventCollection : System.Collections.ArrayList
+	{
+		public Zennetro.UBL2.Common.AggregateComponents.TransportEvent Add(Zennetro.UBL2.Common.AggregateComponents.TransportEvent obj)
+		{
+			base.Add(obj);
+			return obj;
+		}
+		public Zennetro.UBL2.Common.AggregateComponents.TransportEvent Add()
+		{
+			return this.Add(new Zennetro.UBL2.Common.AggregateComponents.TransportEvent());
+		}
+		public void Insert(int index, Zennetro.UBL2.Common.AggregateComponents.TransportEvent obj)
+		{
+			base.Insert(index, obj);
+		}
+		public void Remove(Zennetro.UBL2.Common.AggregateComponents.TransportEvent obj)
+		{
+			base.Remove(obj);
+		}
+		public new Zennetro.UBL2.Common.AggregateComponents.TransportEvent this[int index]
+		{
+			get { return (Zennetro.UBL2.Common.AggregateComponents.TransportEvent)base[index]; }
+			set { base[index] = value; }
+		}
+	}
+
+	[System.SerializableAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class TransportHandlingUnitCollection : System.Collections.ArrayList
 	{
 		public Zennetro.UBL2.Common.AggregateComponents.TransportHandlingUnit Add(Zennetro.UBL2.Common.AggregateComponents.TransportHandlingUnit obj)
@@ -2376,650 +3776,6 @@ namespace Zennetro.UBL2.Common.AggregateComponents
 		public new Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod this[int index]
 		{
 			get { return (Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class AdditionalAccountIDCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID Add(Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.AdditionalAccountID)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class BrandNameCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.BrandName Add(Zennetro.UBL2.Common.BasicComponents.BrandName obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.BrandName Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.BrandName());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.BrandName obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.BrandName obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.BrandName this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.BrandName)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class DamageRemarksCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.DamageRemarks Add(Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.DamageRemarks Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DamageRemarks());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.DamageRemarks obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.DamageRemarks this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.DamageRemarks)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class DeliveryInstructionsCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions Add(Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.DeliveryInstructions)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class DescriptionCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Description Add(Zennetro.UBL2.Common.BasicComponents.Description obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Description Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Description());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Description obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Description obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Description this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Description)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class DescriptionCodeCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.DescriptionCode Add(Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.DescriptionCode Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.DescriptionCode());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.DescriptionCode obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.DescriptionCode this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.DescriptionCode)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class InformationCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Information Add(Zennetro.UBL2.Common.BasicComponents.Information obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Information Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Information());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Information obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Information obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Information this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Information)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class InstructionNoteCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.InstructionNote Add(Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.InstructionNote Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.InstructionNote());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.InstructionNote obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.InstructionNote this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.InstructionNote)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class KeywordCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Keyword Add(Zennetro.UBL2.Common.BasicComponents.Keyword obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Keyword Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Keyword());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Keyword obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Keyword obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Keyword this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Keyword)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class LocationCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Location Add(Zennetro.UBL2.Common.BasicComponents.Location obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Location Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Location());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Location obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Location obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Location this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Location)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class ModelNameCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.ModelName Add(Zennetro.UBL2.Common.BasicComponents.ModelName obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.ModelName Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.ModelName());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.ModelName obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.ModelName obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.ModelName this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.ModelName)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class NoteCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Note Add(Zennetro.UBL2.Common.BasicComponents.Note obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Note Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Note());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Note obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Note obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Note this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Note)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class PackingMaterialCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.PackingMaterial Add(Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.PackingMaterial Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PackingMaterial());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.PackingMaterial obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.PackingMaterial this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.PackingMaterial)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class PaymentIDCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.PaymentID Add(Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.PaymentID Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PaymentID());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.PaymentID obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.PaymentID this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.PaymentID)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class PaymentNoteCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.PaymentNote Add(Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.PaymentNote Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PaymentNote());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.PaymentNote obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.PaymentNote this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.PaymentNote)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class PriceChangeReasonCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.PriceChangeReason Add(Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.PriceChangeReason Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.PriceChangeReason());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.PriceChangeReason obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.PriceChangeReason this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.PriceChangeReason)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class RegistrationNationalityCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.RegistrationNationality Add(Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.RegistrationNationality Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.RegistrationNationality());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.RegistrationNationality obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.RegistrationNationality this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.RegistrationNationality)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class RemarksCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.Remarks Add(Zennetro.UBL2.Common.BasicComponents.Remarks obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.Remarks Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.Remarks());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.Remarks obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.Remarks obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.Remarks this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.Remarks)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class ShippingMarksCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.ShippingMarks Add(Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.ShippingMarks Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.ShippingMarks());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.ShippingMarks obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.ShippingMarks this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.ShippingMarks)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class SpecialInstructionsCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.SpecialInstructions Add(Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.SpecialInstructions Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.SpecialInstructions());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.SpecialInstructions obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.SpecialInstructions this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.SpecialInstructions)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class SummaryDescriptionCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.SummaryDescription Add(Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.SummaryDescription Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.SummaryDescription());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.SummaryDescription obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.SummaryDescription this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.SummaryDescription)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class TariffDescriptionCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.TariffDescription Add(Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.TariffDescription Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.TariffDescription());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.TariffDescription obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.TariffDescription this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.TariffDescription)base[index]; }
-			set { base[index] = value; }
-		}
-	}
-
-	[System.SerializableAttribute()]
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public class TradingRestrictionsCollection : System.Collections.ArrayList
-	{
-		public Zennetro.UBL2.Common.BasicComponents.TradingRestrictions Add(Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
-		{
-			base.Add(obj);
-			return obj;
-		}
-		public Zennetro.UBL2.Common.BasicComponents.TradingRestrictions Add()
-		{
-			return this.Add(new Zennetro.UBL2.Common.BasicComponents.TradingRestrictions());
-		}
-		public void Insert(int index, Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
-		{
-			base.Insert(index, obj);
-		}
-		public void Remove(Zennetro.UBL2.Common.BasicComponents.TradingRestrictions obj)
-		{
-			base.Remove(obj);
-		}
-		public new Zennetro.UBL2.Common.BasicComponents.TradingRestrictions this[int index]
-		{
-			get { return (Zennetro.UBL2.Common.BasicComponents.TradingRestrictions)base[index]; }
 			set { base[index] = value; }
 		}
 	}

@@ -39,7 +39,7 @@ namespace Zennetro.UBL2.Docs.AttachedDocument
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.AttachedDocument.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.DocumentTypeCode), ElementName="DocumentTypeCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -59,7 +59,7 @@ namespace Zennetro.UBL2.Docs.AttachedDocument
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.AttachedDocument.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.SenderParty), ElementName="SenderParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -162,11 +162,11 @@ namespace Zennetro.UBL2.Docs.AttachedDocument
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.AttachedDocument.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.AttachedDocument.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -217,11 +217,11 @@ namespace Zennetro.UBL2.Docs.AttachedDocument
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.AttachedDocument.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.AttachedDocument.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }

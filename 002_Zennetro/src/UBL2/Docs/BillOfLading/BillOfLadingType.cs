@@ -47,11 +47,11 @@ namespace Zennetro.UBL2.Docs.BillOfLading
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.BillOfLading.DescriptionCollection __DescriptionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection __DescriptionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.BillOfLading.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.DocumentStatusCode), ElementName="DocumentStatusCode", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -75,7 +75,7 @@ namespace Zennetro.UBL2.Docs.BillOfLading
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.OtherInstruction), ElementName="OtherInstruction", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.BillOfLading.OtherInstructionCollection __OtherInstructionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.OtherInstructionCollection __OtherInstructionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ConsignorParty), ElementName="ConsignorParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -204,22 +204,22 @@ namespace Zennetro.UBL2.Docs.BillOfLading
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.BillOfLading.DescriptionCollection DescriptionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection DescriptionCollection
 		{
 			get
 			{
-				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.BillOfLading.DescriptionCollection(); }
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection(); }
 				return this.__DescriptionCollection;
 			}
 			set { this.__DescriptionCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.BillOfLading.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.BillOfLading.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -281,11 +281,11 @@ namespace Zennetro.UBL2.Docs.BillOfLading
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.BillOfLading.OtherInstructionCollection OtherInstructionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.OtherInstructionCollection OtherInstructionCollection
 		{
 			get
 			{
-				if (this.__OtherInstructionCollection == null) { this.__OtherInstructionCollection = new Zennetro.UBL2.Docs.BillOfLading.OtherInstructionCollection(); }
+				if (this.__OtherInstructionCollection == null) { this.__OtherInstructionCollection = new Zennetro.UBL2.Common.AggregateComponents.OtherInstructionCollection(); }
 				return this.__OtherInstructionCollection;
 			}
 			set { this.__OtherInstructionCollection = value; }

@@ -51,11 +51,11 @@ namespace Zennetro.UBL2.Docs.Catalogue
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.DescriptionCollection __DescriptionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection __DescriptionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.VersionID), ElementName="VersionID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -71,15 +71,15 @@ namespace Zennetro.UBL2.Docs.Catalogue
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod), ElementName="ValidityPeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.ValidityPeriodCollection __ValidityPeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection __ValidityPeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract), ElementName="ReferencedContract", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.ReferencedContractCollection __ReferencedContractCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection __ReferencedContractCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ProviderParty), ElementName="ProviderParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -99,11 +99,11 @@ namespace Zennetro.UBL2.Docs.Catalogue
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TradingTerms), ElementName="TradingTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.TradingTermsCollection __TradingTermsCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.TradingTermsCollection __TradingTermsCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CatalogueLine), ElementName="CatalogueLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Catalogue.CatalogueLineCollection __CatalogueLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueLineCollection __CatalogueLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -227,22 +227,22 @@ namespace Zennetro.UBL2.Docs.Catalogue
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.Catalogue.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.DescriptionCollection DescriptionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection DescriptionCollection
 		{
 			get
 			{
-				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.Catalogue.DescriptionCollection(); }
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection(); }
 				return this.__DescriptionCollection;
 			}
 			set { this.__DescriptionCollection = value; }
@@ -282,33 +282,33 @@ namespace Zennetro.UBL2.Docs.Catalogue
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.ValidityPeriodCollection ValidityPeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection ValidityPeriodCollection
 		{
 			get
 			{
-				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Docs.Catalogue.ValidityPeriodCollection(); }
+				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection(); }
 				return this.__ValidityPeriodCollection;
 			}
 			set { this.__ValidityPeriodCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.ReferencedContractCollection ReferencedContractCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection ReferencedContractCollection
 		{
 			get
 			{
-				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Docs.Catalogue.ReferencedContractCollection(); }
+				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection(); }
 				return this.__ReferencedContractCollection;
 			}
 			set { this.__ReferencedContractCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.Catalogue.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -359,22 +359,22 @@ namespace Zennetro.UBL2.Docs.Catalogue
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.TradingTermsCollection TradingTermsCollection
+		public Zennetro.UBL2.Common.AggregateComponents.TradingTermsCollection TradingTermsCollection
 		{
 			get
 			{
-				if (this.__TradingTermsCollection == null) { this.__TradingTermsCollection = new Zennetro.UBL2.Docs.Catalogue.TradingTermsCollection(); }
+				if (this.__TradingTermsCollection == null) { this.__TradingTermsCollection = new Zennetro.UBL2.Common.AggregateComponents.TradingTermsCollection(); }
 				return this.__TradingTermsCollection;
 			}
 			set { this.__TradingTermsCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Catalogue.CatalogueLineCollection CatalogueLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueLineCollection CatalogueLineCollection
 		{
 			get
 			{
-				if (this.__CatalogueLineCollection == null) { this.__CatalogueLineCollection = new Zennetro.UBL2.Docs.Catalogue.CatalogueLineCollection(); }
+				if (this.__CatalogueLineCollection == null) { this.__CatalogueLineCollection = new Zennetro.UBL2.Common.AggregateComponents.CatalogueLineCollection(); }
 				return this.__CatalogueLineCollection;
 			}
 			set { this.__CatalogueLineCollection = value; }

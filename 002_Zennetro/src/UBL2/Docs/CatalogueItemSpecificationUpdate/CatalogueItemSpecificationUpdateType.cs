@@ -51,11 +51,11 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.DescriptionCollection __DescriptionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection __DescriptionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.VersionID), ElementName="VersionID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -67,7 +67,7 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod), ElementName="ValidityPeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ValidityPeriodCollection __ValidityPeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection __ValidityPeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RelatedCatalogueReference), ElementName="RelatedCatalogueReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -75,11 +75,11 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract), ElementName="ReferencedContract", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ReferencedContractCollection __ReferencedContractCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection __ReferencedContractCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ProviderParty), ElementName="ProviderParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -107,7 +107,7 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLine), ElementName="CatalogueItemSpecificationUpdateLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdateLineCollection __CatalogueItemSpecificationUpdateLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLineCollection __CatalogueItemSpecificationUpdateLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -231,22 +231,22 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.DescriptionCollection DescriptionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection DescriptionCollection
 		{
 			get
 			{
-				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.DescriptionCollection(); }
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection(); }
 				return this.__DescriptionCollection;
 			}
 			set { this.__DescriptionCollection = value; }
@@ -275,11 +275,11 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ValidityPeriodCollection ValidityPeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection ValidityPeriodCollection
 		{
 			get
 			{
-				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ValidityPeriodCollection(); }
+				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection(); }
 				return this.__ValidityPeriodCollection;
 			}
 			set { this.__ValidityPeriodCollection = value; }
@@ -297,22 +297,22 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ReferencedContractCollection ReferencedContractCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection ReferencedContractCollection
 		{
 			get
 			{
-				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.ReferencedContractCollection(); }
+				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection(); }
 				return this.__ReferencedContractCollection;
 			}
 			set { this.__ReferencedContractCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -385,11 +385,11 @@ namespace Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdateLineCollection CatalogueItemSpecificationUpdateLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLineCollection CatalogueItemSpecificationUpdateLineCollection
 		{
 			get
 			{
-				if (this.__CatalogueItemSpecificationUpdateLineCollection == null) { this.__CatalogueItemSpecificationUpdateLineCollection = new Zennetro.UBL2.Docs.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdateLineCollection(); }
+				if (this.__CatalogueItemSpecificationUpdateLineCollection == null) { this.__CatalogueItemSpecificationUpdateLineCollection = new Zennetro.UBL2.Common.AggregateComponents.CatalogueItemSpecificationUpdateLineCollection(); }
 				return this.__CatalogueItemSpecificationUpdateLineCollection;
 			}
 			set { this.__CatalogueItemSpecificationUpdateLineCollection = value; }

@@ -51,11 +51,11 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.DescriptionCollection __DescriptionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection __DescriptionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.VersionID), ElementName="VersionID", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -67,7 +67,7 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod), ElementName="ValidityPeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.ValidityPeriodCollection __ValidityPeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection __ValidityPeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RelatedCatalogueReference), ElementName="RelatedCatalogueReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -75,11 +75,11 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract), ElementName="ReferencedContract", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.ReferencedContractCollection __ReferencedContractCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection __ReferencedContractCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ProviderParty), ElementName="ProviderParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -107,7 +107,7 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLine), ElementName="CataloguePricingUpdateLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdateLineCollection __CataloguePricingUpdateLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLineCollection __CataloguePricingUpdateLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -231,22 +231,22 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.DescriptionCollection DescriptionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection DescriptionCollection
 		{
 			get
 			{
-				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.DescriptionCollection(); }
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection(); }
 				return this.__DescriptionCollection;
 			}
 			set { this.__DescriptionCollection = value; }
@@ -275,11 +275,11 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.ValidityPeriodCollection ValidityPeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection ValidityPeriodCollection
 		{
 			get
 			{
-				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.ValidityPeriodCollection(); }
+				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection(); }
 				return this.__ValidityPeriodCollection;
 			}
 			set { this.__ValidityPeriodCollection = value; }
@@ -297,22 +297,22 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.ReferencedContractCollection ReferencedContractCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection ReferencedContractCollection
 		{
 			get
 			{
-				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.ReferencedContractCollection(); }
+				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection(); }
 				return this.__ReferencedContractCollection;
 			}
 			set { this.__ReferencedContractCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -385,11 +385,11 @@ namespace Zennetro.UBL2.Docs.CataloguePricingUpdate
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdateLineCollection CataloguePricingUpdateLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLineCollection CataloguePricingUpdateLineCollection
 		{
 			get
 			{
-				if (this.__CataloguePricingUpdateLineCollection == null) { this.__CataloguePricingUpdateLineCollection = new Zennetro.UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdateLineCollection(); }
+				if (this.__CataloguePricingUpdateLineCollection == null) { this.__CataloguePricingUpdateLineCollection = new Zennetro.UBL2.Common.AggregateComponents.CataloguePricingUpdateLineCollection(); }
 				return this.__CataloguePricingUpdateLineCollection;
 			}
 			set { this.__CataloguePricingUpdateLineCollection = value; }

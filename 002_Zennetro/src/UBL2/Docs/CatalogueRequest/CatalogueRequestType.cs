@@ -43,11 +43,11 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Description), ElementName="Description", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.DescriptionCollection __DescriptionCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection __DescriptionCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.PricingUpdateRequestIndicator), ElementName="PricingUpdateRequestIndicator", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -63,7 +63,7 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ValidityPeriod), ElementName="ValidityPeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ValidityPeriodCollection __ValidityPeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection __ValidityPeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReceiverParty), ElementName="ReceiverParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -87,7 +87,7 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReferencedContract), ElementName="ReferencedContract", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ReferencedContractCollection __ReferencedContractCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection __ReferencedContractCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TradingTerms), ElementName="TradingTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -95,11 +95,11 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DocumentReference), ElementName="DocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.DocumentReferenceCollection __DocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection __DocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ApplicableTerritoryAddress), ElementName="ApplicableTerritoryAddress", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ApplicableTerritoryAddressCollection __ApplicableTerritoryAddressCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ApplicableTerritoryAddressCollection __ApplicableTerritoryAddressCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RequestedLanguage), ElementName="RequestedLanguage", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -107,11 +107,11 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationScheme), ElementName="RequestedClassificationScheme", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.RequestedClassificationSchemeCollection __RequestedClassificationSchemeCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationSchemeCollection __RequestedClassificationSchemeCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLine), ElementName="CatalogueRequestLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.CatalogueRequest.CatalogueRequestLineCollection __CatalogueRequestLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLineCollection __CatalogueRequestLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -213,22 +213,22 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.CatalogueRequest.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.DescriptionCollection DescriptionCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection DescriptionCollection
 		{
 			get
 			{
-				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Docs.CatalogueRequest.DescriptionCollection(); }
+				if (this.__DescriptionCollection == null) { this.__DescriptionCollection = new Zennetro.UBL2.Common.AggregateComponents.DescriptionCollection(); }
 				return this.__DescriptionCollection;
 			}
 			set { this.__DescriptionCollection = value; }
@@ -268,11 +268,11 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ValidityPeriodCollection ValidityPeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection ValidityPeriodCollection
 		{
 			get
 			{
-				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Docs.CatalogueRequest.ValidityPeriodCollection(); }
+				if (this.__ValidityPeriodCollection == null) { this.__ValidityPeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.ValidityPeriodCollection(); }
 				return this.__ValidityPeriodCollection;
 			}
 			set { this.__ValidityPeriodCollection = value; }
@@ -334,11 +334,11 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ReferencedContractCollection ReferencedContractCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection ReferencedContractCollection
 		{
 			get
 			{
-				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Docs.CatalogueRequest.ReferencedContractCollection(); }
+				if (this.__ReferencedContractCollection == null) { this.__ReferencedContractCollection = new Zennetro.UBL2.Common.AggregateComponents.ReferencedContractCollection(); }
 				return this.__ReferencedContractCollection;
 			}
 			set { this.__ReferencedContractCollection = value; }
@@ -356,22 +356,22 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.DocumentReferenceCollection DocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection DocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__DocumentReferenceCollection == null) { this.__DocumentReferenceCollection = new Zennetro.UBL2.Docs.CatalogueRequest.DocumentReferenceCollection(); }
+				if (this.__DocumentReferenceCollection == null) { this.__DocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DocumentReferenceCollection(); }
 				return this.__DocumentReferenceCollection;
 			}
 			set { this.__DocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.ApplicableTerritoryAddressCollection ApplicableTerritoryAddressCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ApplicableTerritoryAddressCollection ApplicableTerritoryAddressCollection
 		{
 			get
 			{
-				if (this.__ApplicableTerritoryAddressCollection == null) { this.__ApplicableTerritoryAddressCollection = new Zennetro.UBL2.Docs.CatalogueRequest.ApplicableTerritoryAddressCollection(); }
+				if (this.__ApplicableTerritoryAddressCollection == null) { this.__ApplicableTerritoryAddressCollection = new Zennetro.UBL2.Common.AggregateComponents.ApplicableTerritoryAddressCollection(); }
 				return this.__ApplicableTerritoryAddressCollection;
 			}
 			set { this.__ApplicableTerritoryAddressCollection = value; }
@@ -389,22 +389,22 @@ namespace Zennetro.UBL2.Docs.CatalogueRequest
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.RequestedClassificationSchemeCollection RequestedClassificationSchemeCollection
+		public Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationSchemeCollection RequestedClassificationSchemeCollection
 		{
 			get
 			{
-				if (this.__RequestedClassificationSchemeCollection == null) { this.__RequestedClassificationSchemeCollection = new Zennetro.UBL2.Docs.CatalogueRequest.RequestedClassificationSchemeCollection(); }
+				if (this.__RequestedClassificationSchemeCollection == null) { this.__RequestedClassificationSchemeCollection = new Zennetro.UBL2.Common.AggregateComponents.RequestedClassificationSchemeCollection(); }
 				return this.__RequestedClassificationSchemeCollection;
 			}
 			set { this.__RequestedClassificationSchemeCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.CatalogueRequest.CatalogueRequestLineCollection CatalogueRequestLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLineCollection CatalogueRequestLineCollection
 		{
 			get
 			{
-				if (this.__CatalogueRequestLineCollection == null) { this.__CatalogueRequestLineCollection = new Zennetro.UBL2.Docs.CatalogueRequest.CatalogueRequestLineCollection(); }
+				if (this.__CatalogueRequestLineCollection == null) { this.__CatalogueRequestLineCollection = new Zennetro.UBL2.Common.AggregateComponents.CatalogueRequestLineCollection(); }
 				return this.__CatalogueRequestLineCollection;
 			}
 			set { this.__CatalogueRequestLineCollection = value; }

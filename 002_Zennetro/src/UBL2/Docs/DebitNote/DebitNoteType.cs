@@ -43,7 +43,7 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.TaxPointDate), ElementName="TaxPointDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -83,11 +83,11 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.InvoicePeriod), ElementName="InvoicePeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.InvoicePeriodCollection __InvoicePeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection __InvoicePeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DiscrepancyResponse), ElementName="DiscrepancyResponse", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.DiscrepancyResponseCollection __DiscrepancyResponseCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DiscrepancyResponseCollection __DiscrepancyResponseCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OrderReference), ElementName="OrderReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -95,27 +95,27 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.BillingReference), ElementName="BillingReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.BillingReferenceCollection __BillingReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection __BillingReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference), ElementName="DespatchDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference), ElementName="ReceiptDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference), ElementName="ContractDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference), ElementName="AdditionalDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AccountingSupplierParty), ElementName="AccountingSupplierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -135,7 +135,7 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment), ElementName="PrepaidPayment", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.PrepaidPaymentCollection __PrepaidPaymentCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection __PrepaidPaymentCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxExchangeRate), ElementName="TaxExchangeRate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -155,7 +155,7 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxTotal), ElementName="TaxTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.TaxTotalCollection __TaxTotalCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection __TaxTotalCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.RequestedMonetaryTotal), ElementName="RequestedMonetaryTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -163,7 +163,7 @@ namespace Zennetro.UBL2.Docs.DebitNote
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DebitNoteLine), ElementName="DebitNoteLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DebitNote.DebitNoteLineCollection __DebitNoteLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DebitNoteLineCollection __DebitNoteLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -265,11 +265,11 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.DebitNote.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -375,22 +375,22 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.InvoicePeriodCollection InvoicePeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection InvoicePeriodCollection
 		{
 			get
 			{
-				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Docs.DebitNote.InvoicePeriodCollection(); }
+				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection(); }
 				return this.__InvoicePeriodCollection;
 			}
 			set { this.__InvoicePeriodCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.DiscrepancyResponseCollection DiscrepancyResponseCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DiscrepancyResponseCollection DiscrepancyResponseCollection
 		{
 			get
 			{
-				if (this.__DiscrepancyResponseCollection == null) { this.__DiscrepancyResponseCollection = new Zennetro.UBL2.Docs.DebitNote.DiscrepancyResponseCollection(); }
+				if (this.__DiscrepancyResponseCollection == null) { this.__DiscrepancyResponseCollection = new Zennetro.UBL2.Common.AggregateComponents.DiscrepancyResponseCollection(); }
 				return this.__DiscrepancyResponseCollection;
 			}
 			set { this.__DiscrepancyResponseCollection = value; }
@@ -408,66 +408,66 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.BillingReferenceCollection BillingReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection BillingReferenceCollection
 		{
 			get
 			{
-				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Docs.DebitNote.BillingReferenceCollection(); }
+				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection(); }
 				return this.__BillingReferenceCollection;
 			}
 			set { this.__BillingReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Docs.DebitNote.DespatchDocumentReferenceCollection(); }
+				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection(); }
 				return this.__DespatchDocumentReferenceCollection;
 			}
 			set { this.__DespatchDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Docs.DebitNote.ReceiptDocumentReferenceCollection(); }
+				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection(); }
 				return this.__ReceiptDocumentReferenceCollection;
 			}
 			set { this.__ReceiptDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Docs.DebitNote.ContractDocumentReferenceCollection(); }
+				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection(); }
 				return this.__ContractDocumentReferenceCollection;
 			}
 			set { this.__ContractDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Docs.DebitNote.AdditionalDocumentReferenceCollection(); }
+				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection(); }
 				return this.__AdditionalDocumentReferenceCollection;
 			}
 			set { this.__AdditionalDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.DebitNote.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -518,11 +518,11 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.PrepaidPaymentCollection PrepaidPaymentCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection PrepaidPaymentCollection
 		{
 			get
 			{
-				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Docs.DebitNote.PrepaidPaymentCollection(); }
+				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection(); }
 				return this.__PrepaidPaymentCollection;
 			}
 			set { this.__PrepaidPaymentCollection = value; }
@@ -573,11 +573,11 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.TaxTotalCollection TaxTotalCollection
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection TaxTotalCollection
 		{
 			get
 			{
-				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Docs.DebitNote.TaxTotalCollection(); }
+				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection(); }
 				return this.__TaxTotalCollection;
 			}
 			set { this.__TaxTotalCollection = value; }
@@ -595,11 +595,11 @@ namespace Zennetro.UBL2.Docs.DebitNote
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DebitNote.DebitNoteLineCollection DebitNoteLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DebitNoteLineCollection DebitNoteLineCollection
 		{
 			get
 			{
-				if (this.__DebitNoteLineCollection == null) { this.__DebitNoteLineCollection = new Zennetro.UBL2.Docs.DebitNote.DebitNoteLineCollection(); }
+				if (this.__DebitNoteLineCollection == null) { this.__DebitNoteLineCollection = new Zennetro.UBL2.Common.AggregateComponents.DebitNoteLineCollection(); }
 				return this.__DebitNoteLineCollection;
 			}
 			set { this.__DebitNoteLineCollection = value; }

@@ -51,7 +51,7 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DespatchAdvice.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.LineCountNumeric), ElementName="LineCountNumeric", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -59,15 +59,15 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OrderReference), ElementName="OrderReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DespatchAdvice.OrderReferenceCollection __OrderReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.OrderReferenceCollection __OrderReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference), ElementName="AdditionalDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DespatchAdvice.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DespatchAdvice.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchSupplierParty), ElementName="DespatchSupplierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -95,7 +95,7 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchLine), ElementName="DespatchLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.DespatchAdvice.DespatchLineCollection __DespatchLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLineCollection __DespatchLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -219,11 +219,11 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DespatchAdvice.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.DespatchAdvice.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -241,33 +241,33 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DespatchAdvice.OrderReferenceCollection OrderReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.OrderReferenceCollection OrderReferenceCollection
 		{
 			get
 			{
-				if (this.__OrderReferenceCollection == null) { this.__OrderReferenceCollection = new Zennetro.UBL2.Docs.DespatchAdvice.OrderReferenceCollection(); }
+				if (this.__OrderReferenceCollection == null) { this.__OrderReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.OrderReferenceCollection(); }
 				return this.__OrderReferenceCollection;
 			}
 			set { this.__OrderReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DespatchAdvice.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Docs.DespatchAdvice.AdditionalDocumentReferenceCollection(); }
+				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection(); }
 				return this.__AdditionalDocumentReferenceCollection;
 			}
 			set { this.__AdditionalDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DespatchAdvice.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.DespatchAdvice.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -340,11 +340,11 @@ namespace Zennetro.UBL2.Docs.DespatchAdvice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.DespatchAdvice.DespatchLineCollection DespatchLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchLineCollection DespatchLineCollection
 		{
 			get
 			{
-				if (this.__DespatchLineCollection == null) { this.__DespatchLineCollection = new Zennetro.UBL2.Docs.DespatchAdvice.DespatchLineCollection(); }
+				if (this.__DespatchLineCollection == null) { this.__DespatchLineCollection = new Zennetro.UBL2.Common.AggregateComponents.DespatchLineCollection(); }
 				return this.__DespatchLineCollection;
 			}
 			set { this.__DespatchLineCollection = value; }

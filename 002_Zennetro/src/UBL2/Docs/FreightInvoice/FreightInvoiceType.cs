@@ -43,7 +43,7 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.TaxPointDate), ElementName="TaxPointDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -83,7 +83,7 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.InvoicePeriod), ElementName="InvoicePeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.InvoicePeriodCollection __InvoicePeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection __InvoicePeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Shipment), ElementName="Shipment", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -95,31 +95,31 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.BillingReference), ElementName="BillingReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.BillingReferenceCollection __BillingReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection __BillingReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference), ElementName="DespatchDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference), ElementName="ReceiptDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference), ElementName="OriginatorDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.OriginatorDocumentReferenceCollection __OriginatorDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection __OriginatorDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference), ElementName="ContractDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference), ElementName="AdditionalDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AccountingSupplierParty), ElementName="AccountingSupplierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -139,19 +139,19 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PaymentMeans), ElementName="PaymentMeans", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.PaymentMeansCollection __PaymentMeansCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection __PaymentMeansCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PaymentTerms), ElementName="PaymentTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.PaymentTermsCollection __PaymentTermsCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection __PaymentTermsCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment), ElementName="PrepaidPayment", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.PrepaidPaymentCollection __PrepaidPaymentCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection __PrepaidPaymentCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge), ElementName="AllowanceCharge", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.AllowanceChargeCollection __AllowanceChargeCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection __AllowanceChargeCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxExchangeRate), ElementName="TaxExchangeRate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -171,7 +171,7 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxTotal), ElementName="TaxTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.TaxTotalCollection __TaxTotalCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection __TaxTotalCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.LegalMonetaryTotal), ElementName="LegalMonetaryTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -179,7 +179,7 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.InvoiceLine), ElementName="InvoiceLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.FreightInvoice.InvoiceLineCollection __InvoiceLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection __InvoiceLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.BasicComponents.UBLVersionID UBLVersionID
@@ -281,11 +281,11 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.FreightInvoice.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -391,11 +391,11 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.InvoicePeriodCollection InvoicePeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection InvoicePeriodCollection
 		{
 			get
 			{
-				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Docs.FreightInvoice.InvoicePeriodCollection(); }
+				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection(); }
 				return this.__InvoicePeriodCollection;
 			}
 			set { this.__InvoicePeriodCollection = value; }
@@ -424,77 +424,77 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.BillingReferenceCollection BillingReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection BillingReferenceCollection
 		{
 			get
 			{
-				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.BillingReferenceCollection(); }
+				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection(); }
 				return this.__BillingReferenceCollection;
 			}
 			set { this.__BillingReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.DespatchDocumentReferenceCollection(); }
+				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection(); }
 				return this.__DespatchDocumentReferenceCollection;
 			}
 			set { this.__DespatchDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.ReceiptDocumentReferenceCollection(); }
+				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection(); }
 				return this.__ReceiptDocumentReferenceCollection;
 			}
 			set { this.__ReceiptDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.OriginatorDocumentReferenceCollection OriginatorDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection OriginatorDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__OriginatorDocumentReferenceCollection == null) { this.__OriginatorDocumentReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.OriginatorDocumentReferenceCollection(); }
+				if (this.__OriginatorDocumentReferenceCollection == null) { this.__OriginatorDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection(); }
 				return this.__OriginatorDocumentReferenceCollection;
 			}
 			set { this.__OriginatorDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.ContractDocumentReferenceCollection(); }
+				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection(); }
 				return this.__ContractDocumentReferenceCollection;
 			}
 			set { this.__ContractDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Docs.FreightInvoice.AdditionalDocumentReferenceCollection(); }
+				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection(); }
 				return this.__AdditionalDocumentReferenceCollection;
 			}
 			set { this.__AdditionalDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.FreightInvoice.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -545,44 +545,44 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.PaymentMeansCollection PaymentMeansCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection PaymentMeansCollection
 		{
 			get
 			{
-				if (this.__PaymentMeansCollection == null) { this.__PaymentMeansCollection = new Zennetro.UBL2.Docs.FreightInvoice.PaymentMeansCollection(); }
+				if (this.__PaymentMeansCollection == null) { this.__PaymentMeansCollection = new Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection(); }
 				return this.__PaymentMeansCollection;
 			}
 			set { this.__PaymentMeansCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.PaymentTermsCollection PaymentTermsCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection PaymentTermsCollection
 		{
 			get
 			{
-				if (this.__PaymentTermsCollection == null) { this.__PaymentTermsCollection = new Zennetro.UBL2.Docs.FreightInvoice.PaymentTermsCollection(); }
+				if (this.__PaymentTermsCollection == null) { this.__PaymentTermsCollection = new Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection(); }
 				return this.__PaymentTermsCollection;
 			}
 			set { this.__PaymentTermsCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.PrepaidPaymentCollection PrepaidPaymentCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection PrepaidPaymentCollection
 		{
 			get
 			{
-				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Docs.FreightInvoice.PrepaidPaymentCollection(); }
+				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection(); }
 				return this.__PrepaidPaymentCollection;
 			}
 			set { this.__PrepaidPaymentCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.AllowanceChargeCollection AllowanceChargeCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection AllowanceChargeCollection
 		{
 			get
 			{
-				if (this.__AllowanceChargeCollection == null) { this.__AllowanceChargeCollection = new Zennetro.UBL2.Docs.FreightInvoice.AllowanceChargeCollection(); }
+				if (this.__AllowanceChargeCollection == null) { this.__AllowanceChargeCollection = new Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection(); }
 				return this.__AllowanceChargeCollection;
 			}
 			set { this.__AllowanceChargeCollection = value; }
@@ -633,11 +633,11 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.TaxTotalCollection TaxTotalCollection
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection TaxTotalCollection
 		{
 			get
 			{
-				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Docs.FreightInvoice.TaxTotalCollection(); }
+				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection(); }
 				return this.__TaxTotalCollection;
 			}
 			set { this.__TaxTotalCollection = value; }
@@ -655,11 +655,11 @@ namespace Zennetro.UBL2.Docs.FreightInvoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.FreightInvoice.InvoiceLineCollection InvoiceLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection InvoiceLineCollection
 		{
 			get
 			{
-				if (this.__InvoiceLineCollection == null) { this.__InvoiceLineCollection = new Zennetro.UBL2.Docs.FreightInvoice.InvoiceLineCollection(); }
+				if (this.__InvoiceLineCollection == null) { this.__InvoiceLineCollection = new Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection(); }
 				return this.__InvoiceLineCollection;
 			}
 			set { this.__InvoiceLineCollection = value; }

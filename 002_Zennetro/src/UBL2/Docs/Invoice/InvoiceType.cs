@@ -47,7 +47,7 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.Note), ElementName="Note", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.NoteCollection __NoteCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection __NoteCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.BasicComponents.TaxPointDate), ElementName="TaxPointDate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -87,7 +87,7 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.InvoicePeriod), ElementName="InvoicePeriod", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.InvoicePeriodCollection __InvoicePeriodCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection __InvoicePeriodCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OrderReference), ElementName="OrderReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -95,31 +95,31 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.BillingReference), ElementName="BillingReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.BillingReferenceCollection __BillingReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection __BillingReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReference), ElementName="DespatchDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReference), ElementName="ReceiptDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReference), ElementName="OriginatorDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.OriginatorDocumentReferenceCollection __OriginatorDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection __OriginatorDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReference), ElementName="ContractDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference), ElementName="AdditionalDocumentReference", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Signature), ElementName="Signature", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.SignatureCollection __SignatureCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AccountingSupplierParty), ElementName="AccountingSupplierParty", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -147,7 +147,7 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.Delivery), ElementName="Delivery", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.DeliveryCollection __DeliveryCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection __DeliveryCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.DeliveryTerms), ElementName="DeliveryTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -155,19 +155,19 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PaymentMeans), ElementName="PaymentMeans", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.PaymentMeansCollection __PaymentMeansCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection __PaymentMeansCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PaymentTerms), ElementName="PaymentTerms", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.PaymentTermsCollection __PaymentTermsCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection __PaymentTermsCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.PrepaidPayment), ElementName="PrepaidPayment", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.PrepaidPaymentCollection __PrepaidPaymentCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection __PrepaidPaymentCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge), ElementName="AllowanceCharge", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.AllowanceChargeCollection __AllowanceChargeCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection __AllowanceChargeCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxExchangeRate), ElementName="TaxExchangeRate", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -187,7 +187,7 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.TaxTotal), ElementName="TaxTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.TaxTotalCollection __TaxTotalCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection __TaxTotalCollection;
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.LegalMonetaryTotal), ElementName="LegalMonetaryTotal", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -195,7 +195,7 @@ namespace Zennetro.UBL2.Docs.Invoice
 
 		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(Zennetro.UBL2.Common.AggregateComponents.InvoiceLine), ElementName="InvoiceLine", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public Zennetro.UBL2.Docs.Invoice.InvoiceLineCollection __InvoiceLineCollection;
+		public Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection __InvoiceLineCollection;
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public Zennetro.UBL2.Common.ExtensionComponents.UBLExtensions UBLExtensions
@@ -308,11 +308,11 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.NoteCollection NoteCollection
+		public Zennetro.UBL2.Common.AggregateComponents.NoteCollection NoteCollection
 		{
 			get
 			{
-				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Docs.Invoice.NoteCollection(); }
+				if (this.__NoteCollection == null) { this.__NoteCollection = new Zennetro.UBL2.Common.AggregateComponents.NoteCollection(); }
 				return this.__NoteCollection;
 			}
 			set { this.__NoteCollection = value; }
@@ -418,11 +418,11 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.InvoicePeriodCollection InvoicePeriodCollection
+		public Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection InvoicePeriodCollection
 		{
 			get
 			{
-				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Docs.Invoice.InvoicePeriodCollection(); }
+				if (this.__InvoicePeriodCollection == null) { this.__InvoicePeriodCollection = new Zennetro.UBL2.Common.AggregateComponents.InvoicePeriodCollection(); }
 				return this.__InvoicePeriodCollection;
 			}
 			set { this.__InvoicePeriodCollection = value; }
@@ -440,77 +440,77 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.BillingReferenceCollection BillingReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection BillingReferenceCollection
 		{
 			get
 			{
-				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Docs.Invoice.BillingReferenceCollection(); }
+				if (this.__BillingReferenceCollection == null) { this.__BillingReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.BillingReferenceCollection(); }
 				return this.__BillingReferenceCollection;
 			}
 			set { this.__BillingReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Docs.Invoice.DespatchDocumentReferenceCollection(); }
+				if (this.__DespatchDocumentReferenceCollection == null) { this.__DespatchDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.DespatchDocumentReferenceCollection(); }
 				return this.__DespatchDocumentReferenceCollection;
 			}
 			set { this.__DespatchDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection ReceiptDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Docs.Invoice.ReceiptDocumentReferenceCollection(); }
+				if (this.__ReceiptDocumentReferenceCollection == null) { this.__ReceiptDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ReceiptDocumentReferenceCollection(); }
 				return this.__ReceiptDocumentReferenceCollection;
 			}
 			set { this.__ReceiptDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.OriginatorDocumentReferenceCollection OriginatorDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection OriginatorDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__OriginatorDocumentReferenceCollection == null) { this.__OriginatorDocumentReferenceCollection = new Zennetro.UBL2.Docs.Invoice.OriginatorDocumentReferenceCollection(); }
+				if (this.__OriginatorDocumentReferenceCollection == null) { this.__OriginatorDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.OriginatorDocumentReferenceCollection(); }
 				return this.__OriginatorDocumentReferenceCollection;
 			}
 			set { this.__OriginatorDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Docs.Invoice.ContractDocumentReferenceCollection(); }
+				if (this.__ContractDocumentReferenceCollection == null) { this.__ContractDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.ContractDocumentReferenceCollection(); }
 				return this.__ContractDocumentReferenceCollection;
 			}
 			set { this.__ContractDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
 		{
 			get
 			{
-				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Docs.Invoice.AdditionalDocumentReferenceCollection(); }
+				if (this.__AdditionalDocumentReferenceCollection == null) { this.__AdditionalDocumentReferenceCollection = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReferenceCollection(); }
 				return this.__AdditionalDocumentReferenceCollection;
 			}
 			set { this.__AdditionalDocumentReferenceCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.SignatureCollection SignatureCollection
+		public Zennetro.UBL2.Common.AggregateComponents.SignatureCollection SignatureCollection
 		{
 			get
 			{
-				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Docs.Invoice.SignatureCollection(); }
+				if (this.__SignatureCollection == null) { this.__SignatureCollection = new Zennetro.UBL2.Common.AggregateComponents.SignatureCollection(); }
 				return this.__SignatureCollection;
 			}
 			set { this.__SignatureCollection = value; }
@@ -583,11 +583,11 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.DeliveryCollection DeliveryCollection
+		public Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection DeliveryCollection
 		{
 			get
 			{
-				if (this.__DeliveryCollection == null) { this.__DeliveryCollection = new Zennetro.UBL2.Docs.Invoice.DeliveryCollection(); }
+				if (this.__DeliveryCollection == null) { this.__DeliveryCollection = new Zennetro.UBL2.Common.AggregateComponents.DeliveryCollection(); }
 				return this.__DeliveryCollection;
 			}
 			set { this.__DeliveryCollection = value; }
@@ -605,44 +605,44 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.PaymentMeansCollection PaymentMeansCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection PaymentMeansCollection
 		{
 			get
 			{
-				if (this.__PaymentMeansCollection == null) { this.__PaymentMeansCollection = new Zennetro.UBL2.Docs.Invoice.PaymentMeansCollection(); }
+				if (this.__PaymentMeansCollection == null) { this.__PaymentMeansCollection = new Zennetro.UBL2.Common.AggregateComponents.PaymentMeansCollection(); }
 				return this.__PaymentMeansCollection;
 			}
 			set { this.__PaymentMeansCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.PaymentTermsCollection PaymentTermsCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection PaymentTermsCollection
 		{
 			get
 			{
-				if (this.__PaymentTermsCollection == null) { this.__PaymentTermsCollection = new Zennetro.UBL2.Docs.Invoice.PaymentTermsCollection(); }
+				if (this.__PaymentTermsCollection == null) { this.__PaymentTermsCollection = new Zennetro.UBL2.Common.AggregateComponents.PaymentTermsCollection(); }
 				return this.__PaymentTermsCollection;
 			}
 			set { this.__PaymentTermsCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.PrepaidPaymentCollection PrepaidPaymentCollection
+		public Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection PrepaidPaymentCollection
 		{
 			get
 			{
-				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Docs.Invoice.PrepaidPaymentCollection(); }
+				if (this.__PrepaidPaymentCollection == null) { this.__PrepaidPaymentCollection = new Zennetro.UBL2.Common.AggregateComponents.PrepaidPaymentCollection(); }
 				return this.__PrepaidPaymentCollection;
 			}
 			set { this.__PrepaidPaymentCollection = value; }
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.AllowanceChargeCollection AllowanceChargeCollection
+		public Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection AllowanceChargeCollection
 		{
 			get
 			{
-				if (this.__AllowanceChargeCollection == null) { this.__AllowanceChargeCollection = new Zennetro.UBL2.Docs.Invoice.AllowanceChargeCollection(); }
+				if (this.__AllowanceChargeCollection == null) { this.__AllowanceChargeCollection = new Zennetro.UBL2.Common.AggregateComponents.AllowanceChargeCollection(); }
 				return this.__AllowanceChargeCollection;
 			}
 			set { this.__AllowanceChargeCollection = value; }
@@ -693,11 +693,11 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.TaxTotalCollection TaxTotalCollection
+		public Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection TaxTotalCollection
 		{
 			get
 			{
-				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Docs.Invoice.TaxTotalCollection(); }
+				if (this.__TaxTotalCollection == null) { this.__TaxTotalCollection = new Zennetro.UBL2.Common.AggregateComponents.TaxTotalCollection(); }
 				return this.__TaxTotalCollection;
 			}
 			set { this.__TaxTotalCollection = value; }
@@ -715,11 +715,11 @@ namespace Zennetro.UBL2.Docs.Invoice
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public Zennetro.UBL2.Docs.Invoice.InvoiceLineCollection InvoiceLineCollection
+		public Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection InvoiceLineCollection
 		{
 			get
 			{
-				if (this.__InvoiceLineCollection == null) { this.__InvoiceLineCollection = new Zennetro.UBL2.Docs.Invoice.InvoiceLineCollection(); }
+				if (this.__InvoiceLineCollection == null) { this.__InvoiceLineCollection = new Zennetro.UBL2.Common.AggregateComponents.InvoiceLineCollection(); }
 				return this.__InvoiceLineCollection;
 			}
 			set { this.__InvoiceLineCollection = value; }

@@ -10,22 +10,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="BackOrderAllowedIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class BackOrderAllowedIndicatorType
+	public partial class BackOrderAllowedIndicatorType : Zennetro.UBL2.Common.BasicComponents.IndicatorType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="BackorderQuantityType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -171,22 +157,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="ManufactureDateType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class ManufactureDateType
+	public partial class ManufactureDateType : Zennetro.UBL2.Common.BasicComponents.DateType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public System.DateTime __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public System.DateTime Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="MaximumMeasureType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -262,22 +234,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="PreCarriageIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class PreCarriageIndicatorType
+	public partial class PreCarriageIndicatorType : Zennetro.UBL2.Common.BasicComponents.IndicatorType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="PrintQualifierType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -297,22 +255,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="ReferenceDateType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class ReferenceDateType
+	public partial class ReferenceDateType : Zennetro.UBL2.Common.BasicComponents.DateType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public System.DateTime __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public System.DateTime Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="ReferenceType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -325,22 +269,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="RefrigerationOnIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class RefrigerationOnIndicatorType
+	public partial class RefrigerationOnIndicatorType : Zennetro.UBL2.Common.BasicComponents.IndicatorType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="RemarksType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -360,22 +290,8 @@ namespace Zennetro.UBL2.Common.BasicComponents
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="ResponseDateType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 	[System.SerializableAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-	public partial class ResponseDateType
+	public partial class ResponseDateType : Zennetro.UBL2.Common.BasicComponents.DateType
 	{
-		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public System.DateTime __Value;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __ValueSpecified;
-		
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public System.DateTime Value
-		{
-			get { return this.__Value; }
-			set { this.__Value = value; __ValueSpecified = true; }
-		}
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, TypeName="ShortQuantityType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]

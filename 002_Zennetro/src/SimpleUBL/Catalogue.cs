@@ -40,7 +40,9 @@ namespace Zennetro.SimpleUBL
 		Common.CustomerParty m_ContractorCustomerParty;
 		System.Collections.Generic.List<Common.TradingTerms> m_TradingTerms = new System.Collections.Generic.List<Common.TradingTerms>();
 		System.Collections.Generic.List<Common.CatalogueLine> m_CatalogueLine = new System.Collections.Generic.List<Common.CatalogueLine>();
+		[System.ThreadStatic]
 		static string validationError;
+		[System.ThreadStatic]
 		static bool isValid;
 		private System.ComponentModel.License license = null;
 
@@ -1283,8 +1285,8 @@ namespace Zennetro.SimpleUBL
 			// loop finish and collect the message.
 			settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 			System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings);
-			// Validation state is held in static fields shared by every Catalogue, so concurrent
-			// validations on different instances can overwrite each other's result and message.
+			// Validation state is held in thread-static fields, so concurrent validations on
+			// different threads keep their own result and message.
 			isValid = true;
 			// parse the file and report errors
 			while (reader.Read())

@@ -1557,8 +1557,8 @@ namespace Zennetro.SimpleUBL
             // This second schema is added under the same CommonExtensionComponents-2 namespace as
             // the one above. Both are kept in the set.
             settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
-            // The handler is static and writes to static fields. The validation result is
-            // therefore shared by every CreditNote instance, not held per object.
+            // The handler is static and writes to thread-static fields. The validation result is
+            // therefore held per thread, not per object.
             settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
             XmlReader reader = XmlReader.Create(str, settings);
             // The flag is reset just before the read loop, so only events raised by this reader
@@ -1608,7 +1608,9 @@ namespace Zennetro.SimpleUBL
             validationError = args.Message;
         }
 
+        [ThreadStatic]
         private static string validationError;
+        [ThreadStatic]
         private static bool isValid = false;
 
         #endregion

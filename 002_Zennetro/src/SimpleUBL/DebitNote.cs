@@ -1880,11 +1880,13 @@ namespace Zennetro.SimpleUBL
 		}
                 
 		/// <summary>
-		/// Static, so the result fields are shared by every DebitNote instance and every thread
-		/// that validates.
+		/// Thread-static, so the result fields are shared by every DebitNote instance on the same
+		/// thread, and each thread that validates keeps its own.
 		/// </summary>
+		[ThreadStatic]
 		private static string validationError;
 
+		[ThreadStatic]
 		private static bool isValid;
 		
 		/// <summary>

@@ -1437,8 +1437,8 @@ namespace Zennetro.SimpleUBL
         //Display any warnings or errors.
         internal static void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)
         {
-            // These are static fields, so they are shared by all instances and all threads. Each
-            // call's result depends on no other validation running at the same time.
+            // These are thread-static fields, so each thread keeps its own validation state. The
+            // handler runs on the thread that reads the document.
             isValid = false;
             // Every warning or error is also echoed to standard output.
             System.Console.Write("Validation eventn" + args.Message + System.Environment.NewLine);
@@ -1450,8 +1450,10 @@ namespace Zennetro.SimpleUBL
         /// This holds the message of the most recent validation event and is only meaningful when
         /// isValid is false.
         /// </summary>
+        [ThreadStatic]
         static string validationError;
 
+        [ThreadStatic]
         static bool isValid;
 
         /// <summary>

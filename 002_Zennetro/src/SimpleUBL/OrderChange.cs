@@ -92,6 +92,7 @@ namespace Zennetro.SimpleUBL
 		/// This field is automatically managed within the creation, serialization, deserialization and validation process. 
 		/// It is strongly recommended not to alter this value.
 		/// </summary>
+		[ThreadStatic]
 		static private string validationError;
 		
 		/// <summary>
@@ -101,6 +102,7 @@ namespace Zennetro.SimpleUBL
 		/// and is used to indicate validation correctness.
 		/// </summary>
 		/// <returns>true if valid; false if not valid.</returns>
+		[ThreadStatic]
 		static private bool isValid;
 		
 		/// <summary>
@@ -1936,8 +1938,8 @@ namespace Zennetro.SimpleUBL
 			// above. A schema set can hold several schemas for one target namespace.
 			settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
 
-			// The handler is static and writes to static fields, so every OrderChange instance
-			// shares one validation state.
+			// The handler is static and writes to thread-static fields, so each thread keeps its
+			// own validation state.
 			settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 			XmlReader reader = XmlReader.Create(str, settings);
 

@@ -1087,8 +1087,8 @@ namespace Zennetro.SimpleUBL
             settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:IANAMIMEMediaType:2003", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_MIMEMediaTypeCode_IANA_7_04)));
             settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:5639:1988", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_LanguageCode_ISO_7_04)));
             settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
-            // The handler is static and sets static fields, so the result is shared by every
-            // instance.
+            // The handler is static and sets per-thread static fields, so the result is shared by
+            // every instance on the same thread.
             settings.ValidationEventHandler += MyValidationEventHandler;
             // The stream is read from its current position, so a caller who has already read it
             // must rewind first.
@@ -1146,10 +1146,12 @@ namespace Zennetro.SimpleUBL
         }
         
         /// <summary>
-        /// Static, so this holds the message of the most recent validation in the process, from any
-        /// instance.
+        /// Static per thread, so this holds the message of the most recent validation on the
+        /// current thread, from any instance.
         /// </summary>
+        [ThreadStatic]
         private static string validationError;
+        [ThreadStatic]
         private static bool isValid;
 
 		#region Dispose

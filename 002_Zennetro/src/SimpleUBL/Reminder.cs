@@ -2020,9 +2020,9 @@ ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 			// This reader is used only to walk the input so that validation events fire. Nothing
 			// is read from it.
 			System.Xml.XmlReader emptyReader = System.Xml.XmlReader.Create(str, settings);
-			// isValid and validationError are static, so this flag is reset before each run. The
-			// result therefore reflects the most recent validation in the process, not this
-			// instance alone.
+			// isValid and validationError are static per thread, so this flag is reset before each
+			// run. The result therefore reflects the most recent validation on the calling thread,
+			// not this instance alone.
 			isValid = true;
 			// Reading the document to the end is what drives schema validation; every problem
 			// found is reported through MyValidationEventHandler instead of being thrown.
@@ -2099,7 +2099,9 @@ ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
         }
         #endregion Dispose
 
+        [ThreadStatic]
         static private string validationError = null;
+		[ThreadStatic]
 		static private bool isValid = false;
 		private License license = null;
 		private Container components = null;

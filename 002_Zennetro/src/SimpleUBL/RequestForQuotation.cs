@@ -1241,8 +1241,8 @@ namespace Zennetro.SimpleUBL
 		}
 		
 		/// <summary>
-		/// Static handler: it sets the static isValid and validationError fields, so every instance
-		/// shares one result and concurrent validations overwrite each other's outcome. Each event
+		/// Static handler: it sets the thread-static isValid and validationError fields, so each
+		/// thread that validates keeps its own result. Each event
 		/// replaces validationError, so only the last message reaches the caller.
 		/// </summary>
 		internal static void MyValidationEventHandler(object sender, ValidationEventArgs args) 
@@ -1252,7 +1252,9 @@ namespace Zennetro.SimpleUBL
 			validationError = args.Message;
          }
          
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool isValid;
 		
 		

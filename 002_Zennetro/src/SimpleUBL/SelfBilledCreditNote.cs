@@ -1770,8 +1770,8 @@ namespace Zennetro.SimpleUBL {
 			xmlValSettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", System.Xml.XmlReader.Create(new System.IO.StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
 			
 
-			// The handler and its results live in static fields, so every instance and every call
-			// shares one validation state.
+			// The handler and its results live in thread-static fields, so each thread keeps its
+			// own validation state.
 			xmlValSettings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 
 			System.Xml.XmlReader vr = System.Xml.XmlReader.Create(str, xmlValSettings);
@@ -1822,8 +1822,8 @@ namespace Zennetro.SimpleUBL {
 		}
 
 		/// <summary>
-		/// This is static, so it can be attached without an instance. It writes to the shared
-		/// static fields below.
+		/// This is static, so it can be attached without an instance. It writes to the
+		/// thread-static fields below.
 		/// </summary>
 		internal static void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)
 		{
@@ -1835,9 +1835,11 @@ namespace Zennetro.SimpleUBL {
 		}
 
 		//We need this static because the event handler is a STATIC method.
+		[ThreadStatic]
 		static string validationError;
 
 		//Is the document valid?
+		[ThreadStatic]
 		static bool isValid;
 
 		#endregion SpecialMethods

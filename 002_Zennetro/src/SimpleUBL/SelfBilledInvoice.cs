@@ -960,10 +960,12 @@ namespace Zennetro.SimpleUBL
         private System.ComponentModel.Container components = null;
 
         /// <summary>
-        /// Static fields: the last validation result is shared by all instances and threads.
+        /// Thread-static fields: the last validation result is shared by all instances on the same thread.
         /// </summary>
+        [ThreadStatic]
         static private String validationError;
 
+        [ThreadStatic]
         static private bool isValid;
 
         public String GetValidationErrors(Stream str)
@@ -1022,9 +1024,8 @@ namespace Zennetro.SimpleUBL
             settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(Resources.UBL_ExtensionContentDatatype_2_0)));
             settings.ValidationEventHandler += new ValidationEventHandler(SelfBilledInvoice.MyValidationEventHandler);
             XmlReader xr = XmlReader.Create(str, settings);
-            // The flag and message are static and shared by every instance, so concurrent
-            // validations on different threads can overwrite each other's result; reset here so a
-            // previous failure does not leak into this run.
+            // The flag and message are thread-static, so each thread keeps its own result; reset
+            // here so a previous failure does not leak into this run.
             isValid = true;
             while (xr.Read()) ;
             xr.Close();

@@ -960,8 +960,8 @@ namespace Zennetro.SimpleUBL
 			// Each call adds a new handler to this settings instance only.
 			settings.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler);
 			XmlReader oXmlReader = XmlReader.Create(str, settings);
-			// The flag and message are static fields shared by every instance and thread, and each
-			// call resets the flag here.
+			// The flag and message are per-thread static fields, and each call resets the flag
+			// here.
 			isValid = true;
 			// The empty loop only drives the reader to the end, because validation events fire
 			// while nodes are read.
@@ -1006,9 +1006,11 @@ namespace Zennetro.SimpleUBL
 		}
 
 		/// <summary>
-		/// Shared by all instances and only meaningful right after GetValidationErrors runs.
+		/// Kept per thread and only meaningful right after GetValidationErrors runs on that thread.
 		/// </summary>
+		[ThreadStatic]
 		private static String validationError;
+		[ThreadStatic]
 		private static Boolean isValid = false;
 
 		/// <summary>

@@ -470,7 +470,7 @@ namespace Zennetro.SimpleUBL
 			settings.ValidationEventHandler += 
 				new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 			System.Xml.XmlReader r = System.Xml.XmlReader.Create(str, settings);
-			// Reset before reading because the flag is static and shared; a second call would
+			// Reset before reading because the flag is thread-static; a second call would
 			// otherwise return the result of the previous document.
 			isValid = true;
 			// Pull every node through the validating reader; schema errors arrive only as events
@@ -498,7 +498,9 @@ namespace Zennetro.SimpleUBL
 		}
 		
 		//Stores validation errors
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool isValid;
 		/// <summary>
 		/// Raised by the validating reader for every schema warning or error; any event, warnings

@@ -39,7 +39,9 @@ private Party m_SenderParty= new Party();
 private Party m_ReceiverParty= new Party();
 private Attachment m_Attachment= new Attachment();
 
+[ThreadStatic]
 private static string validationError;
+[ThreadStatic]
 private static bool isValid;
 
 
@@ -977,9 +979,9 @@ m_Attachment = __attachment;
 			// Malformed XML that is not a schema error still throws from reader.Read.
 			readsettings.ValidationEventHandler +=  new ValidationEventHandler(MyValidationEventHandler);
 			XmlReader reader= XmlReader.Create(str, readsettings);
-			// isValid and validationError are static, so they are shared by all instances and all
-			// calls. The flag is reset here before each run, but validationError keeps the text
-			// from a previous failing run until a new event overwrites it.
+			// isValid and validationError are thread-static, so each thread keeps its own. The flag
+			// is reset here before each run, but validationError keeps the text from a previous
+			// failing run on that thread until a new event overwrites it.
 			isValid=true;
 			while(reader.Read());
 			reader.Close();

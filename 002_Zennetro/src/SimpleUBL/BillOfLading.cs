@@ -1194,8 +1194,8 @@ namespace Zennetro.SimpleUBL
             settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 
             System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings);
-            // The result is kept in static fields, so it reflects the last validation run by any
-            // instance.
+            // The result is kept in thread-static fields, so it reflects the last validation run by
+            // any instance on this thread.
             isValid = true;
             // Parse the XML...if any validation errors occur, the ValidationEventHandler will be called
             while (reader.Read())
@@ -1248,7 +1248,7 @@ namespace Zennetro.SimpleUBL
         /// <param name="args">Validation arguments</param>
         internal static void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)
         {
-            // Writes to static fields shared by all instances; each new event overwrites the
+            // Writes to thread-static fields, kept per thread; each new event overwrites the
             // message stored by the previous one.
             BillOfLading.isValid = false;
             System.Console.WriteLine("Validation event\n" + args.Message);
@@ -1258,7 +1258,9 @@ namespace Zennetro.SimpleUBL
         /// Only read when isValid is false, and in that case the handler has already stored a
         /// message in this run.
         /// </summary>
+        [System.ThreadStatic]
         private static string validationError = "";
+        [System.ThreadStatic]
         private static bool isValid = true;
 
 

@@ -830,10 +830,12 @@ namespace Zennetro.SimpleUBL
         }
 
         /// <summary>
-        /// Static fields shared by all instances and calls. Results of concurrent validations can
-        /// mix.
+        /// Thread-static fields shared by all instances and calls on one thread. Results of
+        /// concurrent validations on different threads are kept apart.
         /// </summary>
+        [ThreadStatic]
         static string validationError;
+        [ThreadStatic]
         static bool isValid;
 
         /// <summary>

@@ -900,11 +900,13 @@ namespace Zennetro.SimpleUBL
         }
 
         /// <summary>
-        /// These two fields are static, so every instance and every call to GetValidationErrors
-        /// shares them. A result is only meaningful when read right after the call that produced
-        /// it.
+        /// These two fields are thread-static, so each thread keeps its own copy, shared by every
+        /// instance and every call to GetValidationErrors on that thread. A result is only
+        /// meaningful when read right after the call that produced it.
         /// </summary>
+        [ThreadStatic]
         private static string validationError;
+        [ThreadStatic]
         private static bool isValid;
 
         /// <summary>

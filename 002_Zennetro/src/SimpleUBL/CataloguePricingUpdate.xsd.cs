@@ -75,8 +75,10 @@ namespace Zennetro.SimpleUBL {
 		
 		private List<Common.CataloguePricingUpdateLine> m_CataloguePricingUpdateLine = new List<Common.CataloguePricingUpdateLine>();
 		
+		[ThreadStatic]
 		private static string validationError;
 
+		[ThreadStatic]
 		private static bool isValid;
 
 		private License license = null;
@@ -1058,7 +1060,7 @@ namespace Zennetro.SimpleUBL {
 			settings.ValidationEventHandler += new ValidationEventHandler (MyValidationEventHandler);
 
 			XmlReader reader = XmlReader.Create(str, settings);
-			// The flag is shared by all instances and must be reset before each run, otherwise an
+			// The flag is kept per thread and must be reset before each run, otherwise an
 			// earlier failure would be reported again.
 			isValid = true;
 			while (reader.Read()) {};
@@ -1100,8 +1102,8 @@ namespace Zennetro.SimpleUBL {
 		}
 
 		/// <summary>
-		/// Shared by all instances: each event overwrites the previous message and also prints it
-		/// to the console.
+		/// Kept per thread, shared by instances on that thread: each event overwrites the previous
+		/// message and also prints it to the console.
 		/// </summary>
 		internal static void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)    {
             isValid = false;

@@ -54,7 +54,9 @@ namespace Zennetro.SimpleUBL
         private Zennetro.SimpleUBL.Common.Language m_RequestedLanguage = null; 
         private List<Common.ClassificationScheme> m_RequestedClassificationScheme = new List<Zennetro.SimpleUBL.Common.ClassificationScheme>();
         private List<Zennetro.SimpleUBL.Common.CatalogueRequestLine> m_CatalogueRequestLine = new List<Zennetro.SimpleUBL.Common.CatalogueRequestLine>();
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool isValid;
 		private System.ComponentModel.License license = null;
 		private System.ComponentModel.Container components = null;
@@ -1090,8 +1092,8 @@ namespace Zennetro.SimpleUBL
 
             readerSettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
 
-            // The handler records failures in static fields. The result is therefore shared by
-            // every instance and every thread that validates at the same time.
+            // The handler records failures in thread-static fields. Each thread that validates
+            // therefore keeps its own result, shared only by the instances on that thread.
             readerSettings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 
             XmlReader vreader = XmlReader.Create(str, readerSettings);

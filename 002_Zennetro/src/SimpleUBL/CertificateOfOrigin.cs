@@ -34,7 +34,9 @@ namespace Zennetro.SimpleUBL
     private SimpleUBL.Endorsement m_IssuerEndorsement = new SimpleUBL.Endorsement();
     private SimpleUBL.Endorsement m_EmbassyEndorsement = null;
     private SimpleUBL.Endorsement m_InsuranceEndorsement = null;
+    [ThreadStatic]
     private static string validationError;
+    [ThreadStatic]
     private static bool isValid;
     private System.ComponentModel.License license = null;
     private System.ComponentModel.Container components = null;
@@ -766,8 +768,8 @@ namespace Zennetro.SimpleUBL
   }
 
     /// <summary>
-    /// Static, because it is attached as a delegate and writes the static fields. Those fields are
-    /// shared by all instances and are not synchronised.
+    /// Static, because it is attached as a delegate and writes the thread-static fields. Those
+    /// fields are kept per thread, so they need no synchronisation.
     /// </summary>
     internal static void MyValidationEventHandler(object sender, ValidationEventArgs args)
     {

@@ -42,14 +42,17 @@ namespace Zennetro.SimpleUBL
         private System.Collections.Generic.List<Zennetro.SimpleUBL.Common.ExchangeRate> m_ExchangeRate = new System.Collections.Generic.List<ExchangeRate>();
         private System.Collections.Generic.List<Zennetro.SimpleUBL.Common.Signature> m_Signature = new System.Collections.Generic.List<Signature>();
         /// <summary>
-        /// These two fields are static, so all instances and all threads share one validation
-        /// result. GetValidationErrors resets isValid at the start of each call.
+        /// These two fields are thread-static, so all instances on one thread share one validation
+        /// result, and each thread keeps its own. GetValidationErrors resets isValid at the start
+        /// of each call.
         /// </summary>
+        [ThreadStatic]
         static private string validationError;
         /// <summary>
         /// This is set to true at the start of each validation and set to false by any validation
         /// event.
         /// </summary>
+        [ThreadStatic]
         static private bool isValid;
         private System.ComponentModel.License license = null;
         private System.ComponentModel.Container components = null;
@@ -1106,8 +1109,8 @@ namespace Zennetro.SimpleUBL
             isValid = true;
             while (reader.Read()) ;
             reader.Close();
-            // isValid is read after the reader is closed. Because the field is shared, a
-            // validation running at the same time on another thread can change it before this
+            // isValid is read after the reader is closed. Because the field is thread-static, a
+            // validation running at the same time on another thread cannot change it before this
             // check.
             if (isValid == true) { return null; }
             return validationError;
@@ -1137,7 +1140,7 @@ namespace Zennetro.SimpleUBL
 
         #region Functions private
         /// <summary>
-        /// This records the failure in the shared static fields and also prints each message to the
+        /// This records the failure in the thread-static fields and also prints each message to the
         /// console. A later event overwrites the earlier message.
         /// </summary>
         static internal void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)

@@ -1878,7 +1878,7 @@ namespace Zennetro.SimpleUBL
             _readerSettings.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler);
             XmlReader vreader = XmlReader.Create(str, _readerSettings);
 
-            // The flag is shared static state and must be reset before reading. Otherwise a
+            // The flag is thread-static state and must be reset before reading. Otherwise a
             // failure from an earlier call would make every later document look invalid.
             isValid = true;
             // Validation happens only as the reader advances, so the whole document has to be
@@ -1886,8 +1886,8 @@ namespace Zennetro.SimpleUBL
             while (vreader.Read()) { }
             vreader.Close();
 
-            // isValid and validationError are static, shared by every FreightInvoice instance and
-            // every thread. Two validations running at once can overwrite each other's result.
+            // isValid and validationError are thread-static, shared by FreightInvoice instances
+            // on the same thread. Validations on different threads each keep their own result.
             if (isValid == true)
             {
                 return null;
@@ -1924,7 +1924,9 @@ namespace Zennetro.SimpleUBL
         /// Last validation message. It is meaningful only while isValid is false, and it is not
         /// cleared between calls.
         /// </summary>
+        [ThreadStatic]
         private static string validationError;
+        [ThreadStatic]
         private static bool isValid;
 
         /// <summary>

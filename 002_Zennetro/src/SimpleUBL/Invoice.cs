@@ -114,7 +114,9 @@ namespace Zennetro.SimpleUBL
 		// class aggregate wrapper
 		private System.Collections.Generic.List<Zennetro.SimpleUBL.Common.InvoiceLine>						m_InvoiceLine = new System.Collections.Generic.List<Zennetro.SimpleUBL.Common.InvoiceLine>();	// 0-n
 
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool isValid;
 
         #endregion
@@ -2281,8 +2283,8 @@ namespace Zennetro.SimpleUBL
 			System.Xml.XmlReader xr = System.Xml.XmlReader.Create(str, xrs);
 
 			// The flag is reset before every read so a failure from an earlier call does not leak
-			// into this result. It is static and shared with the callback below, so all instances
-			// see the same value.
+			// into this result. It is thread-static and shared with the callback below, so all
+			// instances on the same thread see the same value, and each thread keeps its own.
 			isValid = true;
 
 			// Reading the whole document is what drives validation. Each schema problem raises the

@@ -1249,8 +1249,8 @@ public class Order
 	// schema set holds both, so types defined in either file are available.
 	xmlrdr.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2",
 System.Xml.XmlReader.Create(new System.IO.StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
-		// The handler records its result in static fields, so it is shared by all Order instances.
-		// Concurrent validations on different threads can overwrite each other's result.
+		// The handler records its result in thread-static fields, so it is shared by all Order
+		// instances on one thread. Validations on different threads each keep their own result.
 		xmlrdr.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler);
 		XmlReader rdr=System.Xml.XmlReader.Create(str,xmlrdr);
 		// Reset before reading, so the result of an earlier call does not carry over.
@@ -1300,9 +1300,11 @@ System.Xml.XmlReader.Create(new System.IO.StringReader(SimpleUBLNet.Properties.R
 	#endregion
 	#region static fields
 	/// <summary>
-	/// Static: shared across all instances and calls, see MyValidationEventHandler.
+	/// Thread-static: each thread keeps its own, see MyValidationEventHandler.
 	/// </summary>
+	[ThreadStatic]
 	private static string validationError;
+	[ThreadStatic]
 	private static bool isValid;
 	#endregion
   	#region Clear Data

@@ -458,14 +458,16 @@ namespace Zennetro.SimpleUBL
     #endregion
 		
 		/// <summary>
-		/// Static, so the last validation message is shared by every instance and every thread, not
-		/// kept per document.
+		/// Thread-static, so the last validation message is shared by every instance on the same
+		/// thread and each thread keeps its own; it is not kept per document.
 		/// </summary>
+		[ThreadStatic]
 		private static string validationError;
 		/// <summary>
-		/// Static flag reset by GetValidationErrors and cleared by the handler. Concurrent
-		/// validations on any instances affect each other's result.
+		/// Thread-static flag reset by GetValidationErrors and cleared by the handler. Concurrent
+		/// validations on different threads do not affect each other's result.
 		/// </summary>
+		[ThreadStatic]
 		private static bool isValid = false; // determines whether a validated xml-instance document is valid   
     
     #region constructors

@@ -2381,7 +2381,7 @@ namespace Zennetro.SimpleUBL
 
 
 
-      // Resets the shared static flag before reading; the handler only ever clears it, so without
+      // Resets the thread-static flag before reading; the handler only ever clears it, so without
       // this reset one failed validation would make every later call report an error.
       isValid = true;
       while (r.Read()) ;
@@ -2453,10 +2453,12 @@ namespace Zennetro.SimpleUBL
     }
 
     /// <summary>
-    /// These are static, so every OrderResponse instance shares one validation result. Two
-    /// validations running at the same time can overwrite each other's flag and message.
+    /// These are thread-static, so each thread keeps its own validation result. Two validations
+    /// running on different threads at once do not overwrite each other's flag and message.
     /// </summary>
+    [ThreadStatic]
     private static string validationError;
+    [ThreadStatic]
     private static bool isValid;
 
     private System.ComponentModel.License license = null;

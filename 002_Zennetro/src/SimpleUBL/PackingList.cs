@@ -108,7 +108,9 @@ namespace Zennetro.SimpleUBL
 		private   System.Collections.Generic.List<Common.Signature>               m_Signature = new System.Collections.Generic.List<Common.Signature>();
 		
 		
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool   isValid;
 		private       License      license;
 	
@@ -1095,8 +1097,8 @@ namespace Zennetro.SimpleUBL
 		    
 	    	c.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(MyValidationEventHandler);
 		    XmlReader inputReader = XmlReader.Create(str, c);
-            // isValid and validationError are static, so they are shared by every PackingList
-            // instance and every thread. The flag is reset here before each run, but
+            // isValid and validationError are thread-static, so they are shared by every
+            // PackingList instance on the same thread. The flag is reset here before each run, but
             // validationError is not, and it only keeps the message of the last error reported.
             isValid = true;
 		    // Reading to the end is what drives validation; each schema error fires the handler

@@ -1028,7 +1028,7 @@ using Zennetro.SimpleUBL.Common;
 			System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings);
 			
 			// The flag is reset just before reading, so only events from this document count. It
-			// is static, so all instances share it.
+			// is thread-static, so each thread keeps its own.
 			isValid = true;
 			while (reader.Read());
 			reader.Close();
@@ -1064,10 +1064,12 @@ using Zennetro.SimpleUBL.Common;
 		#endregion
 		#region Support for Validation
 		/// <summary>
-		/// This is static shared state that the handler writes and GetValidationErrors reads. It is
+		/// This is thread-static state that the handler writes and GetValidationErrors reads. It is
 		/// only meaningful right after a call to GetValidationErrors.
 		/// </summary>
+		[ThreadStatic]
 		static string validationError;
+		[ThreadStatic]
 		static bool isValid;
 		internal static void MyValidationEventHandler(object sender, ValidationEventArgs args) 
 		{	

@@ -888,8 +888,8 @@ namespace Zennetro.SimpleUBL
             set.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler);
             XmlReader reader = System.Xml.XmlReader.Create(str, set);
             // The flag is reset before reading, so a failure recorded by an earlier call does not
-            // carry into this one; it and the stored message are static and shared by every
-            // instance.
+            // carry into this one; it and the stored message are thread-static, so each thread
+            // keeps its own.
             isValid = true;
             while (reader.Read()) ;
             reader.Close();
@@ -923,7 +923,7 @@ namespace Zennetro.SimpleUBL
         }
 
         /// <summary>
-        /// Records a validation failure in the shared static fields, so that GetValidationErrors
+        /// Records a validation failure in the thread-static fields, so that GetValidationErrors
         /// can report it after the read loop ends; the message is also written to the console.
         /// </summary>
         internal static void MyValidationEventHandler(object sender, System.Xml.Schema.ValidationEventArgs args)
@@ -932,7 +932,9 @@ namespace Zennetro.SimpleUBL
             Console.WriteLine("Validation eventn" + args.Message);
             validationError = args.Message;
         }
+        [ThreadStatic]
         private static String validationError;
+        [ThreadStatic]
         private static Boolean isValid = false;
         #endregion
         #region Dispose

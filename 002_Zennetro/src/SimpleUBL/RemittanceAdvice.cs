@@ -1406,8 +1406,8 @@ namespace Zennetro.SimpleUBL
 			isValid = true;
 			while (xr.Read()) ;
 			xr.Close();
-            // isValid and validationError are static, so they are shared by every RemittanceAdvice
-            // instance.
+            // isValid and validationError are thread-static, so they are shared by every
+            // RemittanceAdvice instance on the same thread, and each thread keeps its own.
             if (isValid)
                 return null;
             else
@@ -1437,7 +1437,9 @@ namespace Zennetro.SimpleUBL
 			str.Close();
 			return xml2;
 		}
+		[ThreadStatic]
 		private static string validationError;
+		[ThreadStatic]
 		private static bool isValid;
 		/// <summary>
 		/// Called once for each warning or error. Each call overwrites the stored message, so only

@@ -1052,8 +1052,8 @@ namespace Zennetro.SimpleUBL
             readerSettings.ValidationEventHandler += MyValidationEventHandler;
 
             XmlReader xmlReader = XmlReader.Create(str, readerSettings);
-            // isValid and validationError are static, so they hold the result of the latest
-            // validation by any instance. isValid is reset before each run.
+            // isValid and validationError are thread-static, so they hold the result of the latest
+            // validation by any instance on the same thread. isValid is reset before each run.
             isValid = true;
             // Reading every node is what triggers validation. Nothing is kept from the content.
             while (xmlReader.Read()) { }
@@ -1116,7 +1116,9 @@ namespace Zennetro.SimpleUBL
 
         #endregion
         #region internal variables
+        [ThreadStatic]
         static private String validationError;
+        [ThreadStatic]
         static private Boolean isValid;
         #endregion
 

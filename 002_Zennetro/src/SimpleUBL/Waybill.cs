@@ -1065,9 +1065,9 @@ namespace Zennetro.SimpleUBL
             settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(Resources.UBL_ExtensionContentDatatype_2_0)));
             settings.ValidationEventHandler += MyValidationEventHandler;
             XmlReader vreader = XmlReader.Create(str, settings);
-            // The flag is reset before each pass because it is static and shared by every Waybill
-            // instance. Only the handler below clears it, so a document counts as valid only if
-            // the reader raises no validation event.
+            // The flag is reset before each pass because it is thread-static and shared by every
+            // Waybill instance on the same thread. Only the handler below clears it, so a document
+            // counts as valid only if the reader raises no validation event.
             isValid = true;
             while (vreader.Read()) ;
             vreader.Close();
@@ -1132,12 +1132,14 @@ namespace Zennetro.SimpleUBL
             }
         }
 
+        [ThreadStatic]
         private static string validationError;
 
+        [ThreadStatic]
         private static bool isValid;
 
         /// <summary>
-        /// Records a validation failure in static state shared by all instances. It also echoes the
+        /// Records a validation failure in thread-static state, kept per thread. It also echoes the
         /// message to the console.
         /// </summary>
         internal static void MyValidationEventHandler(object sender, ValidationEventArgs args)

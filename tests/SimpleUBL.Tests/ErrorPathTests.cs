@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Text;
+using System.Threading;
 using Xunit;
 using Zennetro.SimpleUBL;
 using Zennetro.SimpleUBL.Common;
@@ -23,6 +26,42 @@ namespace SimpleUBL.Tests
             string xml = Head + "<Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\"" + Ns + ">"
                 + "<cbc:IssueDate>2024-03-01</cbc:IssueDate><cbc:ID>INV-1</cbc:ID></Invoice>";
             string errors = NewInvoice().GetValidationErrorsFromXML(xml);
+            Assert.False(string.IsNullOrEmpty(errors));
+        }
+
+        // Serves the head of a document, then waits at the gate before serving the rest.
+        class GatedStream : MemoryStream
+        {
+            readonly int head;
+            public readonly ManualResetEventSlim Reached = new ManualResetEventSlim(), Released = new ManualResetEventSlim();
+
+            public GatedStream(string xml, int head) : base(Encoding.UTF8.GetBytes(xml)) { this.head = head; }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                if (Position == head)
+                {
+                    Reached.Set();
+                    Released.Wait();
+                }
+                return base.Read(buffer, offset, Position < head ? Math.Min(count, head - (int)Position) : count);
+            }
+        }
+
+        [Fact]
+        public void InvalidInvoiceStaysInvalidWhileAnotherThreadValidatesAValidOne()
+        {
+            string head = Head + "<Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\"" + Ns + ">"
+                + "<cbc:IssueDate>2024-03-01</cbc:IssueDate>";
+            GatedStream invalid = new GatedStream(head + "<cbc:ID>INV-1</cbc:ID></Invoice>", Encoding.UTF8.GetByteCount(head));
+            string errors = null;
+            Thread other = new Thread(() => errors = NewInvoice().GetValidationErrors(invalid));
+            other.Start();
+            Assert.True(invalid.Reached.Wait(TimeSpan.FromSeconds(30)));
+
+            Assert.Null(NewInvoice().GetValidationErrors(Path.Combine(AppContext.BaseDirectory, "UBL-Invoice-2.0-Example.xml")));
+            invalid.Released.Set();
+            other.Join();
             Assert.False(string.IsNullOrEmpty(errors));
         }
 

@@ -72,17 +72,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_UBLVersionID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_UBLVersionID;
@@ -107,17 +104,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_UBLExtensions == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private UBLExtensions m_UBLExtensions;
@@ -142,17 +136,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_CustomizationID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_CustomizationID;
@@ -177,17 +168,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_ProfileID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_ProfileID;
@@ -224,17 +212,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_CarrierAssignedID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_CarrierAssignedID;
@@ -259,17 +244,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_UUID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_UUID;
@@ -287,7 +269,6 @@ namespace Zennetro.SimpleUBL
                 if ((m_IssueDate.HasValue == false))
                 {
                     __SUBLRetVal = DateTime.MinValue;
-                    return __SUBLRetVal;
                 }
                 return m_IssueDate.Value;
             }
@@ -320,7 +301,6 @@ namespace Zennetro.SimpleUBL
                 if ((m_IssueTime.HasValue == false))
                 {
                     __SUBLRetVal = DateTime.MinValue;
-                    return __SUBLRetVal;
                 }
                 return m_IssueTime.Value;
             }
@@ -360,17 +340,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_Name == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Name m_Name;
@@ -469,17 +446,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_ShippingOrderID == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Identifier m_ShippingOrderID;
@@ -492,12 +466,9 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_AdValoremIndicator.HasValue == false))
                 {
-                    __SUBLRetVal = false;
-                    return __SUBLRetVal;
+                    return false;
                 }
                 return m_AdValoremIndicator.Value;
             }
@@ -537,17 +508,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_DeclaredCarriageValueAmount == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Amount m_DeclaredCarriageValueAmount;
@@ -605,17 +573,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_ConsignorParty == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Party m_ConsignorParty;
@@ -640,17 +605,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_CarrierParty == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Party m_CarrierParty;
@@ -675,17 +637,14 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                bool __SUBLRetVal;
                 if ((m_FreightForwarderParty == null))
                 {
-                    __SUBLRetVal = false;
+                    return false;
                 }
                 else
                 {
-                    __SUBLRetVal = true;
+                    return true;
                 }
-                return __SUBLRetVal;
             }
         }
         private Party m_FreightForwarderParty;

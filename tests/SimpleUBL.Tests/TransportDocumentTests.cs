@@ -187,6 +187,8 @@ namespace SimpleUBL.Tests
             Assert.False(back.IsCarrierAssignedIDSet);
             Assert.False(back.IsDeclaredCarriageValueAmountSet);
             Assert.False(back.IsCarrierPartySet);
+            Assert.False(back.IsIssueTimeSet);
+            Assert.Equal(DateTime.MinValue, back.IssueTime);
         }
 
         [Fact]

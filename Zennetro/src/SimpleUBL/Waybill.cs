@@ -264,11 +264,9 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                DateTime __SUBLRetVal;
                 if ((m_IssueDate.HasValue == false))
                 {
-                    __SUBLRetVal = DateTime.MinValue;
+                    return DateTime.MinValue;
                 }
                 return m_IssueDate.Value;
             }
@@ -296,11 +294,9 @@ namespace Zennetro.SimpleUBL
         {
             get
             {
-
-                DateTime __SUBLRetVal;
                 if ((m_IssueTime.HasValue == false))
                 {
-                    __SUBLRetVal = DateTime.MinValue;
+                    return DateTime.MinValue;
                 }
                 return m_IssueTime.Value;
             }

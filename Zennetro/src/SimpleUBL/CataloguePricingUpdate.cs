@@ -981,11 +981,11 @@ namespace Zennetro.SimpleUBL {
 			// Any failure, whether malformed XML or a missing required element, is rethrown as one
 			// general exception with the cause kept as the inner exception.
 			try {
-				XmlSerializer serializer2 = new XmlSerializer(typeof(UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate));
+				XmlSerializer serializer = new XmlSerializer(typeof(UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate));
 				UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate tmpDoc = new UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate();
 				// If deserialization throws, setOuterClass is not reached and the current content
 				// stays as it was.
-				tmpDoc = (UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate) serializer2.Deserialize(str);
+				tmpDoc = (UBL2.Docs.CataloguePricingUpdate.CataloguePricingUpdate) serializer.Deserialize(str);
 				setOuterClass(tmpDoc);
 			}catch(Exception ex){
 				throw new Exception("Can not read XML document, try to validate first.",ex);

@@ -875,12 +875,12 @@ namespace Zennetro.SimpleUBL.Common
                 innerClass.RequiredItemLocationQuantityCollection.Add(requiredItemLocationQuantity1);
             }
             innerClass.DocumentReferenceCollection.Clear();
-            Zennetro.UBL2.Common.AggregateComponents.DocumentReference documentReference1;
+            Zennetro.UBL2.Common.AggregateComponents.DocumentReference innerDocumentReference;
             foreach (DocumentReference documentReference in m_DocumentReference)
             {
-                documentReference1 = new Zennetro.UBL2.Common.AggregateComponents.DocumentReference();
-                documentReference.setInnerClass(documentReference1);
-                innerClass.DocumentReferenceCollection.Add(documentReference1);
+                innerDocumentReference = new Zennetro.UBL2.Common.AggregateComponents.DocumentReference();
+                documentReference.setInnerClass(innerDocumentReference);
+                innerClass.DocumentReferenceCollection.Add(innerDocumentReference);
             }
             // Item is always emitted. It is written last, after all optional values and lists.
             innerClass.__Item = new Zennetro.UBL2.Common.AggregateComponents.Item();
@@ -1065,12 +1065,12 @@ namespace Zennetro.SimpleUBL.Common
                 m_RequiredItemLocationQuantity.Add(requiredItemLocationQuantity1);
             }
             m_DocumentReference.Clear();
-            DocumentReference documentReference1;
+            DocumentReference outerDocumentReference;
             foreach (Zennetro.UBL2.Common.AggregateComponents.DocumentReference documentReference in innerClass.__DocumentReferenceCollection)
             {
-                documentReference1 = new DocumentReference();
-                documentReference1.setOuterClass(documentReference);
-                m_DocumentReference.Add(documentReference1);
+                outerDocumentReference = new DocumentReference();
+                outerDocumentReference.setOuterClass(documentReference);
+                m_DocumentReference.Add(outerDocumentReference);
             }
             // Item is loaded in place into the existing Item object, just as ID is. Item is not
             // replaced.

@@ -1287,7 +1287,7 @@ namespace Zennetro.SimpleUBL.Common
 			m_HazardousRiskIndicator = null;
 			if (innerClass.__HazardousRiskIndicator != null)
             {
-                m_HazardousRiskIndicator = (bool)innerClass.__HazardousRiskIndicator.__Value;
+                m_HazardousRiskIndicator = innerClass.__HazardousRiskIndicator.__Value;
 			}
 			m_ConsigneeParty = null;
 			if (innerClass.__ConsigneeParty != null)

@@ -100,12 +100,12 @@ namespace Zennetro.SimpleUBL.Common
 
       // Cleared first so the schema list ends up equal to this list, whatever it held before.
       innerClass.TransportEquipmentCollection.Clear();
-      Zennetro.UBL2.Common.AggregateComponents.TransportEquipment temp1;
-      foreach (TransportEquipment temp2 in m_TransportEquipment)
+      Zennetro.UBL2.Common.AggregateComponents.TransportEquipment innerTransportEquipment;
+      foreach (TransportEquipment transportEquipment in m_TransportEquipment)
       {
-        temp1 = new Zennetro.UBL2.Common.AggregateComponents.TransportEquipment();
-        temp2.setInnerClass(temp1);
-        innerClass.TransportEquipmentCollection.Add(temp1);
+        innerTransportEquipment = new Zennetro.UBL2.Common.AggregateComponents.TransportEquipment();
+        transportEquipment.setInnerClass(innerTransportEquipment);
+        innerClass.TransportEquipmentCollection.Add(innerTransportEquipment);
       }
     }
 
@@ -126,12 +126,12 @@ namespace Zennetro.SimpleUBL.Common
 
       // Rebuilds the list from innerClass, replacing any earlier TransportEquipment objects.
       m_TransportEquipment.Clear();
-      TransportEquipment temp1;
-      foreach (Zennetro.UBL2.Common.AggregateComponents.TransportEquipment temp2 in innerClass.__TransportEquipmentCollection)
+      TransportEquipment transportEquipment;
+      foreach (Zennetro.UBL2.Common.AggregateComponents.TransportEquipment innerTransportEquipment in innerClass.__TransportEquipmentCollection)
       {
-        temp1 = new TransportEquipment();
-        temp1.setOuterClass(temp2);
-        m_TransportEquipment.Add(temp1);
+        transportEquipment = new TransportEquipment();
+        transportEquipment.setOuterClass(innerTransportEquipment);
+        m_TransportEquipment.Add(transportEquipment);
       }
     }
   }

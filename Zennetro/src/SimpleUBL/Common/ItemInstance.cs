@@ -251,13 +251,13 @@ namespace Zennetro.SimpleUBL.Common
 			// Cleared first so that calling this twice on the same target does not duplicate
 			// properties. With an empty list the target ends up with no properties.
 			innerClass.AdditionalItemPropertyCollection.Clear();
-			Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty aditionalItemPropertyOle;
-			foreach (ItemProperty aditionalItemPropertyOld in m_AdditionalItemProperty)
+			Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty innerAdditionalItemProperty;
+			foreach (ItemProperty additionalItemProperty in m_AdditionalItemProperty)
 			{
-				aditionalItemPropertyOle = 
+				innerAdditionalItemProperty = 
 				new Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty();
-				aditionalItemPropertyOld.setInnerClass(aditionalItemPropertyOle);
-				innerClass.AdditionalItemPropertyCollection.Add(aditionalItemPropertyOle);
+				additionalItemProperty.setInnerClass(innerAdditionalItemProperty);
+				innerClass.AdditionalItemPropertyCollection.Add(innerAdditionalItemProperty);
 			}
 			if (IsLotIdentificationSet)
 			{
@@ -311,13 +311,13 @@ namespace Zennetro.SimpleUBL.Common
 			// Rebuilt from scratch. References taken earlier from AdditionalItemProperties still
 			// see this same list being refilled.
 			m_AdditionalItemProperty.Clear();
-			ItemProperty aditionalItemPropertyOle;
-			foreach (Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty aditionalItemPropertyOld 
+			ItemProperty additionalItemProperty;
+			foreach (Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty innerAdditionalItemProperty 
 				in innerClass.__AdditionalItemPropertyCollection)
 			{
-				aditionalItemPropertyOle = new ItemProperty();
-				aditionalItemPropertyOle.setOuterClass(aditionalItemPropertyOld);
-				m_AdditionalItemProperty.Add(aditionalItemPropertyOle);
+				additionalItemProperty = new ItemProperty();
+				additionalItemProperty.setOuterClass(innerAdditionalItemProperty);
+				m_AdditionalItemProperty.Add(additionalItemProperty);
 			}
 
 			m_LotIdentification = null;

@@ -109,12 +109,12 @@ namespace Zennetro.SimpleUBL.Common
       // Cleared first so the schema list mirrors this one and repeated copies do not duplicate
       // entries.
       innerClass.AdditionalItemPropertyCollection.Clear();
-      Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty temp1;
-      foreach (ItemProperty temp2 in m_AdditionalItemProperty)
+      Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty innerAdditionalItemProperty;
+      foreach (ItemProperty additionalItemProperty in m_AdditionalItemProperty)
       {
-        temp1 = new Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty();
-        temp2.setInnerClass(temp1);
-        innerClass.AdditionalItemPropertyCollection.Add(temp1);
+        innerAdditionalItemProperty = new Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty();
+        additionalItemProperty.setInnerClass(innerAdditionalItemProperty);
+        innerClass.AdditionalItemPropertyCollection.Add(innerAdditionalItemProperty);
       }
     }
 
@@ -139,12 +139,12 @@ namespace Zennetro.SimpleUBL.Common
 
       // Rebuilds the list from innerClass, replacing any earlier ItemProperty objects.
       m_AdditionalItemProperty.Clear();
-      ItemProperty temp1;
-      foreach (Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty temp2 in innerClass.__AdditionalItemPropertyCollection)
+      ItemProperty additionalItemProperty;
+      foreach (Zennetro.UBL2.Common.AggregateComponents.AdditionalItemProperty innerAdditionalItemProperty in innerClass.__AdditionalItemPropertyCollection)
       {
-        temp1 = new ItemProperty();
-        temp1.setOuterClass(temp2);
-        m_AdditionalItemProperty.Add(temp1);
+        additionalItemProperty = new ItemProperty();
+        additionalItemProperty.setOuterClass(innerAdditionalItemProperty);
+        m_AdditionalItemProperty.Add(additionalItemProperty);
       }
     }
   }

@@ -205,21 +205,21 @@ namespace Zennetro.SimpleUBL.Common
       // Cleared first so the schema list matches this list exactly and repeated calls do not add
       // duplicates.
       innerClass.DescriptionCodeCollection.Clear();
-      Zennetro.UBL2.Common.BasicComponents.DescriptionCode temp1;
-      foreach (Code temp2 in m_DescriptionCode)
+      Zennetro.UBL2.Common.BasicComponents.DescriptionCode innerDescriptionCode;
+      foreach (Code descriptionCode in m_DescriptionCode)
       {
-        temp1 = new Zennetro.UBL2.Common.BasicComponents.DescriptionCode();
-        temp2.setInnerClass(temp1);
-        innerClass.DescriptionCodeCollection.Add(temp1);
+        innerDescriptionCode = new Zennetro.UBL2.Common.BasicComponents.DescriptionCode();
+        descriptionCode.setInnerClass(innerDescriptionCode);
+        innerClass.DescriptionCodeCollection.Add(innerDescriptionCode);
       }
 
       innerClass.DescriptionCollection.Clear();
-      Zennetro.UBL2.Common.BasicComponents.Description temp3;
-      foreach (Text temp4 in m_Description)
+      Zennetro.UBL2.Common.BasicComponents.Description innerDescription;
+      foreach (Text description in m_Description)
       {
-        temp3 = new Zennetro.UBL2.Common.BasicComponents.Description();
-        temp4.setInnerClass(temp3);
-        innerClass.DescriptionCollection.Add(temp3);
+        innerDescription = new Zennetro.UBL2.Common.BasicComponents.Description();
+        description.setInnerClass(innerDescription);
+        innerClass.DescriptionCollection.Add(innerDescription);
       }
     }
 
@@ -262,21 +262,21 @@ namespace Zennetro.SimpleUBL.Common
 
       // Replaces the whole list; earlier Code objects are dropped rather than updated.
       m_DescriptionCode.Clear();
-      Code temp1;
-      foreach (Zennetro.UBL2.Common.BasicComponents.DescriptionCode temp2 in innerClass.__DescriptionCodeCollection)
+      Code descriptionCode;
+      foreach (Zennetro.UBL2.Common.BasicComponents.DescriptionCode innerDescriptionCode in innerClass.__DescriptionCodeCollection)
       {
-        temp1 = new Code();
-        temp1.setOuterClass(temp2);
-        m_DescriptionCode.Add(temp1);
+        descriptionCode = new Code();
+        descriptionCode.setOuterClass(innerDescriptionCode);
+        m_DescriptionCode.Add(descriptionCode);
       }
 
       m_Description.Clear();
-      Text temp3;
-      foreach (Zennetro.UBL2.Common.BasicComponents.Description temp4 in innerClass.__DescriptionCollection)
+      Text description;
+      foreach (Zennetro.UBL2.Common.BasicComponents.Description innerDescription in innerClass.__DescriptionCollection)
       {
-        temp3 = new Text();
-        temp3.setOuterClass(temp4);
-        m_Description.Add(temp3);
+        description = new Text();
+        description.setOuterClass(innerDescription);
+        m_Description.Add(description);
       }
     }
   }

@@ -90,12 +90,12 @@ namespace Zennetro.SimpleUBL.Common
             // The list is cleared before copying so the target holds exactly these prices, with
             // none left from an earlier call.
             innerClass.AlternativeConditionPriceCollection.Clear();
-            AlternativeConditionPrice tmp1;
-            foreach (Price tmp2 in m_AlternativeConditionPrice)
+            AlternativeConditionPrice innerAlternativeConditionPrice;
+            foreach (Price alternativeConditionPrice in m_AlternativeConditionPrice)
             {
-                tmp1 = new AlternativeConditionPrice();
-                tmp2.setInnerClass(tmp1);
-                innerClass.AlternativeConditionPriceCollection.Add(tmp1);
+                innerAlternativeConditionPrice = new AlternativeConditionPrice();
+                alternativeConditionPrice.setInnerClass(innerAlternativeConditionPrice);
+                innerClass.AlternativeConditionPriceCollection.Add(innerAlternativeConditionPrice);
             }
         }
 
@@ -111,12 +111,12 @@ namespace Zennetro.SimpleUBL.Common
             }
 
             m_AlternativeConditionPrice.Clear();
-            Price tmp2;
-            foreach (AlternativeConditionPrice tmp1 in innerClass.__AlternativeConditionPriceCollection)
+            Price alternativeConditionPrice;
+            foreach (AlternativeConditionPrice innerAlternativeConditionPrice in innerClass.__AlternativeConditionPriceCollection)
             {
-                tmp2 = new Price();
-                tmp2.setOuterClass(tmp1);
-                m_AlternativeConditionPrice.Add(tmp2);
+                alternativeConditionPrice = new Price();
+                alternativeConditionPrice.setOuterClass(innerAlternativeConditionPrice);
+                m_AlternativeConditionPrice.Add(alternativeConditionPrice);
             }
 
         }

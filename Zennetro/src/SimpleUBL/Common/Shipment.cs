@@ -291,7 +291,7 @@ namespace Zennetro.SimpleUBL.Common
         /// </summary>
         public Text getSpecialInstructions(int index)
         {
-            return (Text)m_SpecialInstructions[index];
+            return m_SpecialInstructions[index];
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Zennetro.SimpleUBL.Common
 
         public Text getDeliveryInstructions(int index)
         {
-            return (Text)m_DeliveryInstructions[index];
+            return m_DeliveryInstructions[index];
         }
 
         public void addDeliveryInstructions(Text deliveryInstructions)
@@ -391,7 +391,7 @@ namespace Zennetro.SimpleUBL.Common
         /// </summary>
         public GoodsItem getGoodsItem(int index)
         {
-            return (GoodsItem)m_GoodsItem[index];
+            return m_GoodsItem[index];
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace Zennetro.SimpleUBL.Common
 
         public ShipmentStage getShipmentStage(int index)
         {
-            return (ShipmentStage)m_ShipmentStage[index];
+            return m_ShipmentStage[index];
         }
 
         public void addShipmentStage(ShipmentStage shipmentStage)
@@ -475,7 +475,7 @@ namespace Zennetro.SimpleUBL.Common
 
         public TransportHandlingUnit getTransportHandlingUnit(int index)
         {
-            return (TransportHandlingUnit)m_TransportHandlingUnit[index];
+            return m_TransportHandlingUnit[index];
         }
 
         public void addTransportHandlingUnit(TransportHandlingUnit transportHandlingUnit)
@@ -573,7 +573,7 @@ namespace Zennetro.SimpleUBL.Common
 
         public AllowanceCharge getFreightAllowanceCharge(int index)
         {
-            return (AllowanceCharge)m_FreightAllowanceCharge[index];
+            return m_FreightAllowanceCharge[index];
         }
 
         public void addFreightAllowanceCharge(AllowanceCharge freightAllowanceCharge)

@@ -113,12 +113,12 @@ namespace Zennetro.SimpleUBL.Common
             // Clearing first makes the target match this list exactly, rather than adding entries
             // on top of ones left from an earlier call.
             innerClass.InformationCollection.Clear();
-            Information tmp1;
-            foreach(Text tmp2 in m_Information)
+            Information innerInformation;
+            foreach(Text information in m_Information)
             {
-                tmp1 = new Information();
-                tmp2.setInnerClass(tmp1);
-                innerClass.InformationCollection.Add(tmp1);
+                innerInformation = new Information();
+                information.setInnerClass(innerInformation);
+                innerClass.InformationCollection.Add(innerInformation);
             }
             
             // Only fields that were set are copied. A field that is unset leaves any existing
@@ -138,12 +138,12 @@ namespace Zennetro.SimpleUBL.Common
         internal void setOuterClass(TradingTermsType innerClass)
         {
             m_Information.Clear();
-            Text tmp2;
-            foreach (Information tmp1 in innerClass.__InformationCollection)
+            Text information;
+            foreach (Information innerInformation in innerClass.__InformationCollection)
             {
-                tmp2 = new Text();
-                tmp2.setOuterClass(tmp1);
-                m_Information.Add(tmp2);
+                information = new Text();
+                information.setOuterClass(innerInformation);
+                m_Information.Add(information);
             }
 
             // Resetting to null first makes a missing inner element read back as unset, so

@@ -844,25 +844,25 @@ m_Attachment = __attachment;
 			// A new serializer is built on every call, and the whole document is rebuilt from the
 			// wrapper each time.
 			XmlSerializer ser= new XmlSerializer(typeof(Zennetro.UBL2.Docs.AttachedDocument.AttachedDocument));
-			XmlSerializerNamespaces ubl_us= new XmlSerializerNamespaces();
+			XmlSerializerNamespaces namespaces= new XmlSerializerNamespaces();
 			XmlWriterSettings xmlsets= new XmlWriterSettings();
 			xmlsets.Indent=true;
 			XmlWriter writer= XmlWriter.Create(str, xmlsets);
 			// The empty prefix makes the AttachedDocument-2 namespace the default one, so root and
 			// document-level elements carry no prefix. The other entries fix the prefixes used for
 			// the common components.
-			ubl_us.Add("", "urn:oasis:names:specification:ubl:schema:xsd:AttachedDocument-2");
-			ubl_us.Add("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"); 
-			ubl_us.Add("cac", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"); 
-			ubl_us.Add("qdt", "urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2"); 
-			ubl_us.Add("ccts", "urn:oasis:names:specification:ubl:schema:xsd:CoreComponentParameters-2"); 
-			ubl_us.Add("stat", "urn:oasis:names:specification:ubl:schema:xsd:DocumentStatusCode-1.0"); 
-			ubl_us.Add("udt", "urn:un:unece:uncefact:data:draft:UnqualifiedDataTypesSchemaModule:2"); 
-			ubl_us.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2"); 
-			ubl_us.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
+			namespaces.Add("", "urn:oasis:names:specification:ubl:schema:xsd:AttachedDocument-2");
+			namespaces.Add("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"); 
+			namespaces.Add("cac", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"); 
+			namespaces.Add("qdt", "urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2"); 
+			namespaces.Add("ccts", "urn:oasis:names:specification:ubl:schema:xsd:CoreComponentParameters-2"); 
+			namespaces.Add("stat", "urn:oasis:names:specification:ubl:schema:xsd:DocumentStatusCode-1.0"); 
+			namespaces.Add("udt", "urn:un:unece:uncefact:data:draft:UnqualifiedDataTypesSchemaModule:2"); 
+			namespaces.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2"); 
+			namespaces.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 			Zennetro.UBL2.Docs.AttachedDocument.AttachedDocument __UBLDocument = new Zennetro.UBL2.Docs.AttachedDocument.AttachedDocument();
 			setInnerClass(__UBLDocument);
-			ser.Serialize(writer, __UBLDocument,ubl_us);
+			ser.Serialize(writer, __UBLDocument,namespaces);
 			// Closing the XmlWriter flushes the buffered output into the stream but does not close
 			// the stream itself.
 			writer.Close();

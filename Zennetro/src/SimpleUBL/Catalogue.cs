@@ -1170,9 +1170,9 @@ namespace Zennetro.SimpleUBL
 			// xsi:type keep the standard prefix.
 			ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
             
-			global::Zennetro.UBL2.Docs.Catalogue.Catalogue outerObject = new global::Zennetro.UBL2.Docs.Catalogue.Catalogue();
-			setInnerClass(outerObject);
-			xmlSerializer.Serialize(xmlWriter, outerObject, ns);
+			global::Zennetro.UBL2.Docs.Catalogue.Catalogue innerCatalogue = new global::Zennetro.UBL2.Docs.Catalogue.Catalogue();
+			setInnerClass(innerCatalogue);
+			xmlSerializer.Serialize(xmlWriter, innerCatalogue, ns);
 			// Closing the writer flushes buffered output into the stream; without it the stream
 			// may be incomplete. Closing the XmlWriter also closes the underlying stream unless
 			// CloseOutput is false; the XML getter below sets the position after Write returns.
@@ -1198,11 +1198,11 @@ namespace Zennetro.SimpleUBL
 			try
 			{
 				System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(global::Zennetro.UBL2.Docs.Catalogue.Catalogue));
-				global::Zennetro.UBL2.Docs.Catalogue.Catalogue outerObject = new global::Zennetro.UBL2.Docs.Catalogue.Catalogue();
+				global::Zennetro.UBL2.Docs.Catalogue.Catalogue innerCatalogue = new global::Zennetro.UBL2.Docs.Catalogue.Catalogue();
 				// Deserialize replaces the freshly created instance; the earlier construction has
 				// no effect.
-				outerObject = (global::Zennetro.UBL2.Docs.Catalogue.Catalogue) xmlSerializer.Deserialize(str);
-				setOuterClass(outerObject);
+				innerCatalogue = (global::Zennetro.UBL2.Docs.Catalogue.Catalogue) xmlSerializer.Deserialize(str);
+				setOuterClass(innerCatalogue);
 			}
 			catch (System.Exception e)
 			{

@@ -703,9 +703,9 @@ namespace Zennetro.SimpleUBL
             nsSerializer.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2");
             nsSerializer.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
-            Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion dataset = new Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion();
-            setInnerClass(dataset);
-            serializer.Serialize(xmlWrt, dataset, nsSerializer);
+            Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion innerCatalogueDeletion = new Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion();
+            setInnerClass(innerCatalogueDeletion);
+            serializer.Serialize(xmlWrt, innerCatalogueDeletion, nsSerializer);
             // Closing the writer flushes buffered output. Without it the stream may be incomplete.
             xmlWrt.Close();
         }
@@ -726,11 +726,11 @@ namespace Zennetro.SimpleUBL
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion));
-                Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion dataset = new Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion();
+                Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion innerCatalogueDeletion = new Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion();
                 // The instance created above is replaced by the deserializer's result.
-                dataset = (Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion)serializer.Deserialize(str);
+                innerCatalogueDeletion = (Zennetro.UBL2.Docs.CatalogueDeletion.CatalogueDeletion)serializer.Deserialize(str);
 
-                setOuterClass(dataset);
+                setOuterClass(innerCatalogueDeletion);
             }
             catch (Exception exception)
             {

@@ -1745,12 +1745,12 @@ namespace Zennetro.SimpleUBL
 			{
 				// Read XML
 				XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.DebitNote.DebitNote));
-				Zennetro.UBL2.Docs.DebitNote.DebitNote x = new Zennetro.UBL2.Docs.DebitNote.DebitNote();
+				Zennetro.UBL2.Docs.DebitNote.DebitNote innerDebitNote = new Zennetro.UBL2.Docs.DebitNote.DebitNote();
 				// Deserialize finishes before setOuterClass starts, so a parse error leaves the
 				// current model unchanged. An exception inside setOuterClass can leave it partly
 				// loaded.
-				x = (Zennetro.UBL2.Docs.DebitNote.DebitNote)serializer.Deserialize(str);
-				setOuterClass((Zennetro.UBL2.Docs.DebitNote.DebitNote)x);
+				innerDebitNote = (Zennetro.UBL2.Docs.DebitNote.DebitNote)serializer.Deserialize(str);
+				setOuterClass((Zennetro.UBL2.Docs.DebitNote.DebitNote)innerDebitNote);
 			} 
 			catch(Exception e) 
 			{

@@ -1269,12 +1269,12 @@ namespace Zennetro.SimpleUBL
 
             // A fresh generated object is filled on each write, so no state is carried over
             // between writes.
-            Zennetro.UBL2.Docs.DespatchAdvice.DespatchAdvice inv = new Zennetro.UBL2.Docs.DespatchAdvice.DespatchAdvice();
+            Zennetro.UBL2.Docs.DespatchAdvice.DespatchAdvice innerDespatchAdvice = new Zennetro.UBL2.Docs.DespatchAdvice.DespatchAdvice();
 
             // Set inner class.
-            this.setInnerClass(inv);
+            this.setInnerClass(innerDespatchAdvice);
             // Write to stream.
-            s.Serialize(writer, inv, ns);
+            s.Serialize(writer, innerDespatchAdvice, ns);
             // Closing flushes buffered output. Without it the stream could end up incomplete.
             writer.Close();
         }

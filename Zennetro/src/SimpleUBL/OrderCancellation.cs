@@ -558,13 +558,13 @@ namespace Zennetro.SimpleUBL
       // Clearing first means a reused innerClass gets exactly the current notes, without entries
       // from an earlier call. The same holds for each collection below.
       innerClass.NoteCollection.Clear();
-      foreach(Text f in m_Note)
+      foreach(Text note in m_Note)
       {
         // One new serializer element per entry, so the output keeps the list order and any
         // duplicates.
-        Zennetro.UBL2.Common.BasicComponents.Note e1 = new Zennetro.UBL2.Common.BasicComponents.Note();
-        f.setInnerClass(e1);
-        innerClass.NoteCollection.Add(e1);
+        Zennetro.UBL2.Common.BasicComponents.Note innerNote = new Zennetro.UBL2.Common.BasicComponents.Note();
+        note.setInnerClass(innerNote);
+        innerClass.NoteCollection.Add(innerNote);
       }
       innerClass.__CancellationNote = new Zennetro.UBL2.Common.BasicComponents.CancellationNote();
       m_CancellationNote.setInnerClass(innerClass.__CancellationNote);
@@ -573,11 +573,11 @@ namespace Zennetro.SimpleUBL
       #region "CommonAggregateComponents"
       #region "retrieved elements"
       innerClass.OrderReferenceCollection.Clear();
-      foreach(OrderReference g in m_OrderReference)
+      foreach(OrderReference orderReference in m_OrderReference)
       {
-        Zennetro.UBL2.Common.AggregateComponents.OrderReference e2 = new Zennetro.UBL2.Common.AggregateComponents.OrderReference();
-        g.setInnerClass(e2);
-        innerClass.OrderReferenceCollection.Add(e2);
+        Zennetro.UBL2.Common.AggregateComponents.OrderReference innerOrderReference = new Zennetro.UBL2.Common.AggregateComponents.OrderReference();
+        orderReference.setInnerClass(innerOrderReference);
+        innerClass.OrderReferenceCollection.Add(innerOrderReference);
       }
       if(IsOriginatorDocumentReferenceSet)
       {
@@ -585,25 +585,25 @@ namespace Zennetro.SimpleUBL
         m_OriginatorDocumentReference.setInnerClass(innerClass.OriginatorDocumentReference);
       }
       innerClass.AdditionalDocumentReferenceCollection.Clear();
-      foreach(DocumentReference h in m_AdditionalDocumentReference)
+      foreach(DocumentReference additionalDocumentReference in m_AdditionalDocumentReference)
       {
-        Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference e3 = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference();
-        h.setInnerClass(e3);
-        innerClass.AdditionalDocumentReferenceCollection.Add(e3);
+        Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference innerAdditionalDocumentReference = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference();
+        additionalDocumentReference.setInnerClass(innerAdditionalDocumentReference);
+        innerClass.AdditionalDocumentReferenceCollection.Add(innerAdditionalDocumentReference);
       }
       innerClass.ContractCollection.Clear();
-      foreach(Contract i in m_Contract)
+      foreach(Contract contract in m_Contract)
       {
-        Zennetro.UBL2.Common.AggregateComponents.Contract e4 = new Zennetro.UBL2.Common.AggregateComponents.Contract();
-        i.setInnerClass(e4);
-        innerClass.ContractCollection.Add(e4);
+        Zennetro.UBL2.Common.AggregateComponents.Contract innerContract = new Zennetro.UBL2.Common.AggregateComponents.Contract();
+        contract.setInnerClass(innerContract);
+        innerClass.ContractCollection.Add(innerContract);
       }
       innerClass.SignatureCollection.Clear();
-      foreach(Signature j in m_Signature)
+      foreach(Signature signature in m_Signature)
       {
-        Zennetro.UBL2.Common.AggregateComponents.Signature e5 = new Zennetro.UBL2.Common.AggregateComponents.Signature();
-        j.setInnerClass(e5);
-        innerClass.SignatureCollection.Add(e5);
+        Zennetro.UBL2.Common.AggregateComponents.Signature innerSignature = new Zennetro.UBL2.Common.AggregateComponents.Signature();
+        signature.setInnerClass(innerSignature);
+        innerClass.SignatureCollection.Add(innerSignature);
       }
       // The buyer and seller parties are required and always emitted, even when they are still the
       // empty instances from construction.
@@ -681,11 +681,11 @@ namespace Zennetro.SimpleUBL
       // Lists are cleared before refilling, so reading into a used instance replaces the earlier
       // content rather than appending to it.
       m_Note.Clear();
-      foreach(Zennetro.UBL2.Common.BasicComponents.Note l in innerClass.__NoteCollection)
+      foreach(Zennetro.UBL2.Common.BasicComponents.Note innerNote in innerClass.__NoteCollection)
       {
-        Text l2 = new Text();
-        l2.setOuterClass(l);
-        m_Note.Add(l2);
+        Text note = new Text();
+        note.setOuterClass(innerNote);
+        m_Note.Add(note);
       }
       m_CancellationNote.setOuterClass(innerClass.__CancellationNote);
       #endregion
@@ -693,11 +693,11 @@ namespace Zennetro.SimpleUBL
       #region "CommonAggregateComponents"
       #region "retrieved elements"
       m_OrderReference.Clear();
-      foreach(Zennetro.UBL2.Common.AggregateComponents.OrderReference m in innerClass.__OrderReferenceCollection)
+      foreach(Zennetro.UBL2.Common.AggregateComponents.OrderReference innerOrderReference in innerClass.__OrderReferenceCollection)
       {
-        OrderReference m2 = new OrderReference();
-        m2.setOuterClass(m);
-        m_OrderReference.Add(m2);
+        OrderReference orderReference = new OrderReference();
+        orderReference.setOuterClass(innerOrderReference);
+        m_OrderReference.Add(orderReference);
       }
       m_OriginatorDocumentReference = null;
       if (innerClass.__OriginatorDocumentReference != null)
@@ -706,25 +706,25 @@ namespace Zennetro.SimpleUBL
         m_OriginatorDocumentReference.setOuterClass(innerClass.__OriginatorDocumentReference);
       }
       m_AdditionalDocumentReference.Clear();
-      foreach(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference n in innerClass.__AdditionalDocumentReferenceCollection)
+      foreach(Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference innerAdditionalDocumentReference in innerClass.__AdditionalDocumentReferenceCollection)
       {
-        DocumentReference n2 = new DocumentReference();
-        n2.setOuterClass(n);
-        m_AdditionalDocumentReference.Add(n2);
+        DocumentReference additionalDocumentReference = new DocumentReference();
+        additionalDocumentReference.setOuterClass(innerAdditionalDocumentReference);
+        m_AdditionalDocumentReference.Add(additionalDocumentReference);
       }
       m_Contract.Clear();
-      foreach(Zennetro.UBL2.Common.AggregateComponents.Contract o in innerClass.__ContractCollection)
+      foreach(Zennetro.UBL2.Common.AggregateComponents.Contract innerContract in innerClass.__ContractCollection)
       {
-        Contract o2 = new Contract();
-        o2.setOuterClass(o);
-        m_Contract.Add(o2);
+        Contract contract = new Contract();
+        contract.setOuterClass(innerContract);
+        m_Contract.Add(contract);
       }
       m_Signature.Clear();
-      foreach(Zennetro.UBL2.Common.AggregateComponents.Signature p in innerClass.__SignatureCollection)
+      foreach(Zennetro.UBL2.Common.AggregateComponents.Signature innerSignature in innerClass.__SignatureCollection)
       {
-        Signature p2 = new Signature();
-        p2.setOuterClass(p);
-        m_Signature.Add(p2);
+        Signature signature = new Signature();
+        signature.setOuterClass(innerSignature);
+        m_Signature.Add(signature);
       }
       m_BuyerCustomerParty.setOuterClass(innerClass.__BuyerCustomerParty);
       m_SellerSupplierParty.setOuterClass(innerClass.__SellerSupplierParty);
@@ -865,61 +865,61 @@ namespace Zennetro.SimpleUBL
     public string GetValidationErrors(Stream str)
     {
 
-      XmlReaderSettings dummysettings = new XmlReaderSettings();
-      dummysettings.ValidationType = ValidationType.Schema;
+      XmlReaderSettings settings = new XmlReaderSettings();
+      settings.ValidationType = ValidationType.Schema;
       // The schemas of all document types are loaded, not only OrderCancellation, so any of these
       // root documents can pass validation here.
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Invoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Invoice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ApplicationResponse_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:AttachedDocument-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_AttachedDocument_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:BillOfLading-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_BillOfLading_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Catalogue-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Catalogue_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueDeletion-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueDeletion_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueItemSpecificationUpdate-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueItemSpecificationUpdate_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CataloguePricingUpdate-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CataloguePricingUpdate_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueRequest-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueRequest_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CertificateOfOrigin-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CertificateOfOrigin_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CreditNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CreditNote_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:DebitNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_DebitNote_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_DespatchAdvice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ForwardingInstructions-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ForwardingInstructions_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:FreightInvoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_FreightInvoice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Order-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Order_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderCancellation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderCancellation_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderChange-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderChange_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderResponse-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderResponse_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderResponseSimple-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderResponseSimple_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:PackingList-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_PackingList_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Quotation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Quotation_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ReceiptAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ReceiptAdvice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Reminder-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Reminder_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:RemittanceAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_RemittanceAdvice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:RequestForQuotation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_RequestForQuotation_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:SelfBilledCreditNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_SelfBilledCreditNote_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:SelfBilledInvoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_SelfBilledInvoice_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Statement-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Statement_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:TransportationStatus-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_TransportationStatus_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Waybill-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Waybill_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonAggregateComponents_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonBasicComponents_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Invoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Invoice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ApplicationResponse_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:AttachedDocument-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_AttachedDocument_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:BillOfLading-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_BillOfLading_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Catalogue-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Catalogue_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueDeletion-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueDeletion_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueItemSpecificationUpdate-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueItemSpecificationUpdate_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CataloguePricingUpdate-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CataloguePricingUpdate_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CatalogueRequest-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CatalogueRequest_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CertificateOfOrigin-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CertificateOfOrigin_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CreditNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CreditNote_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:DebitNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_DebitNote_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_DespatchAdvice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ForwardingInstructions-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ForwardingInstructions_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:FreightInvoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_FreightInvoice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Order-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Order_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderCancellation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderCancellation_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderChange-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderChange_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderResponse-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderResponse_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:OrderResponseSimple-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_OrderResponseSimple_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:PackingList-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_PackingList_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Quotation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Quotation_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:ReceiptAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ReceiptAdvice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Reminder-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Reminder_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:RemittanceAdvice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_RemittanceAdvice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:RequestForQuotation-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_RequestForQuotation_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:SelfBilledCreditNote-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_SelfBilledCreditNote_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:SelfBilledInvoice-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_SelfBilledInvoice_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Statement-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Statement_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:TransportationStatus-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_TransportationStatus_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:Waybill-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_Waybill_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonAggregateComponents_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonBasicComponents_2_0)));
       // The namespaces added here must match the target namespaces declared inside the bundled
       // schema text, or the schema set cannot load that resource.
-      dummysettings.Schemas.Add("urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UnqualifiedDataTypeSchemaModule_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonExtensionComponents_2_0)));
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_QualifiedDatatypes_2_0)));
-      dummysettings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:54217:2001", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_CurrencyCode_ISO_7_04)));
-      dummysettings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:66411:2001", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_UnitCode_UNECE_7_04)));
-      dummysettings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:IANAMIMEMediaType:2003", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_MIMEMediaTypeCode_IANA_7_04)));
-      dummysettings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:5639:1988", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_LanguageCode_ISO_7_04)));
+      settings.Schemas.Add("urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UnqualifiedDataTypeSchemaModule_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_CommonExtensionComponents_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_QualifiedDatatypes_2_0)));
+      settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:54217:2001", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_CurrencyCode_ISO_7_04)));
+      settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:66411:2001", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_UnitCode_UNECE_7_04)));
+      settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:IANAMIMEMediaType:2003", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_MIMEMediaTypeCode_IANA_7_04)));
+      settings.Schemas.Add("urn:un:unece:uncefact:codelist:specification:5639:1988", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.CodeList_LanguageCode_ISO_7_04)));
       // This adds a second schema under the same CommonExtensionComponents namespace used above,
       // so both resources go into the set.
-      dummysettings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
+      settings.Schemas.Add("urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", XmlReader.Create(new StringReader(SimpleUBLNet.Properties.Resources.UBL_ExtensionContentDatatype_2_0)));
 
       // With a handler attached, schema errors and warnings are passed to it instead of raising
       // XmlSchemaValidationException, which lets the loop below read the whole document. Malformed
       // XML still throws XmlException out of Read.
-      dummysettings.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler); // add validation event handler
-      XmlReader dummyreader = XmlReader.Create(str, dummysettings); // settings concerning the xml-instance document
+      settings.ValidationEventHandler += new ValidationEventHandler(MyValidationEventHandler); // add validation event handler
+      XmlReader reader = XmlReader.Create(str, settings); // settings concerning the xml-instance document
 
       // Must be reset before reading, since the flag is static and still holds the result of the
       // previous validation.
@@ -927,9 +927,9 @@ namespace Zennetro.SimpleUBL
 
       // Validation happens only as nodes are read, so the whole stream must be consumed before
       // isValid means anything.
-      while (dummyreader.Read()) { } // start validation (per stream)
+      while (reader.Read()) { } // start validation (per stream)
 
-      dummyreader.Close();
+      reader.Close();
 
       // Only the last message is returned, because each event overwrites validationError. Warnings
       // also set isValid to false.

@@ -820,9 +820,9 @@ namespace Zennetro.SimpleUBL
             m_CopyIndicator = null;
             if (innerClass.__CopyIndicator != null)
             {
-                // The generated value is cast to bool. The field becomes set, so
+                // The generated value is a bool. The field becomes set, so
                 // IsCopyIndicatorSet is true after reading even when the value is false.
-                m_CopyIndicator = (bool) innerClass.__CopyIndicator.__Value;
+                m_CopyIndicator = innerClass.__CopyIndicator.__Value;
             }
             m_UUID = null;
             if (innerClass.__UUID != null)
@@ -836,7 +836,7 @@ namespace Zennetro.SimpleUBL
             m_IssueTime = null;
             if (innerClass.__IssueTime != null)
             {
-                m_IssueTime = (DateTime)innerClass.__IssueTime.__Value;
+                m_IssueTime = innerClass.__IssueTime.__Value;
             }
             // Existing notes are discarded, and the list then mirrors the source collection in the
             // same order.

@@ -2019,15 +2019,15 @@ ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
 			// This reader is used only to walk the input so that validation events fire. Nothing
 			// is read from it.
-			System.Xml.XmlReader emptyReader = System.Xml.XmlReader.Create(str, settings);
+			System.Xml.XmlReader reader = System.Xml.XmlReader.Create(str, settings);
 			// isValid and validationError are static per thread, so this flag is reset before each
 			// run. The result therefore reflects the most recent validation on the calling thread,
 			// not this instance alone.
 			isValid = true;
 			// Reading the document to the end is what drives schema validation; every problem
 			// found is reported through MyValidationEventHandler instead of being thrown.
-			while (emptyReader.Read()) { }
-			emptyReader.Close();
+			while (reader.Read()) { }
+			reader.Close();
 			// A null return means no validation event fired. Otherwise the caller gets only the
 			// message of the last event, because each event overwrites the previous one.
 			if (isValid) return null;

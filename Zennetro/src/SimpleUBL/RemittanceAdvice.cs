@@ -286,7 +286,7 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public Text getNote(int index) 
 		{ 
-			return (Text) m_Note[index];
+			return m_Note[index];
 		}
 		public void addNote(Text note) 
 		{
@@ -542,7 +542,7 @@ namespace Zennetro.SimpleUBL
 		}
 		public Period getInvoicePeriod(int index) 
 		{ 
-			return (Period) m_InvoicePeriod[index];
+			return m_InvoicePeriod[index];
 		}
 		public void addInvoicePeriod(Period invoicePeriod) 
 		{
@@ -604,7 +604,7 @@ namespace Zennetro.SimpleUBL
 		}
 		public DocumentReference getAdditionalDocumentReference(int index) 
 		{ 
-			return (DocumentReference) m_AdditionalDocumentReference[index];
+			return m_AdditionalDocumentReference[index];
 		}
 		public void addAdditionalDocumentReference(DocumentReference additionalDocumentReference) 
 		{
@@ -634,7 +634,7 @@ namespace Zennetro.SimpleUBL
 		}
 		public Signature getSignature(int index) 
 		{ 
-			return (Signature) m_Signature[index];
+			return m_Signature[index];
 		}
 		public void addSignature(Signature signature) 
 		{
@@ -751,7 +751,7 @@ namespace Zennetro.SimpleUBL
 		}
 		public TaxTotal getTaxTotal(int index) 
 		{ 
-			return (TaxTotal) m_TaxTotal[index];
+			return m_TaxTotal[index];
 		}
 		public void addTaxTotal(TaxTotal taxTotal) 
 		{
@@ -781,7 +781,7 @@ namespace Zennetro.SimpleUBL
 		}
 		public RemittanceAdviceLine getRemittanceAdviceLine(int index) 
 		{ 
-			return (RemittanceAdviceLine) m_RemittanceAdviceLine[index];
+			return m_RemittanceAdviceLine[index];
 		}
 		public void addRemittanceAdviceLine(RemittanceAdviceLine remittanceAdviceLine) 
 		{
@@ -1422,9 +1422,9 @@ namespace Zennetro.SimpleUBL
 		{
 			// The file is opened read-only and must exist.
 			Stream str = new FileStream(file, FileMode.Open, FileAccess.Read);            
-			string xml = this.GetValidationErrors(str);
+			string errors = this.GetValidationErrors(str);
 			str.Close();
-			return xml;
+			return errors;
 		}
   
 
@@ -1433,9 +1433,9 @@ namespace Zennetro.SimpleUBL
 		{
 			// The string is validated as UTF-8 bytes, the same way the XML setter parses it.
 			Stream str = new MemoryStream(Encoding.UTF8.GetBytes(xml));
-			string xml2 = this.GetValidationErrors(str);
+			string errors = this.GetValidationErrors(str);
 			str.Close();
-			return xml2;
+			return errors;
 		}
 		[ThreadStatic]
 		private static string validationError;

@@ -921,7 +921,7 @@ namespace Zennetro.SimpleUBL
 			m_CopyIndicator = null;
 			if( innerClass.__CopyIndicator != null )
 			{
-				m_CopyIndicator = (System.Boolean)innerClass.__CopyIndicator.__Value;
+				m_CopyIndicator = innerClass.__CopyIndicator.__Value;
 			}
 						
 			
@@ -963,7 +963,7 @@ namespace Zennetro.SimpleUBL
 			m_LineCountNumeric = null;
 			if( innerClass.__LineCountNumeric != null )
 			{
-				m_LineCountNumeric = (System.Decimal)innerClass.__LineCountNumeric.__Value;
+				m_LineCountNumeric = innerClass.__LineCountNumeric.__Value;
 			}
 						
 			

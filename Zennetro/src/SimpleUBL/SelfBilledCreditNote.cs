@@ -290,7 +290,7 @@ namespace Zennetro.SimpleUBL {
 		/// <param name="index">Index of the list</param>
 		public Text getNote(int index) {
 			// An index outside 0..Count-1 throws ArgumentOutOfRangeException from List<T>.
-			return (Text)m_Note[index];
+			return m_Note[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -464,7 +464,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public Period getInvoicePeriod(int index) {
-			return (Period)m_InvoicePeriod[index];
+			return m_InvoicePeriod[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -505,7 +505,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public Response getDiscrepancyResponse(int index) {
-			return (Response)m_DiscrepancyResponse[index];
+			return m_DiscrepancyResponse[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -569,7 +569,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public BillingReference getBillingReference(int index) {
-			return (BillingReference)m_BillingReference[index];
+			return m_BillingReference[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -610,7 +610,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public DocumentReference getDespatchDocumentReference(int index) {
-			return (DocumentReference)m_DespatchDocumentReference[index];
+			return m_DespatchDocumentReference[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -651,7 +651,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public DocumentReference getReceiptDocumentReference(int index) {
-			return (DocumentReference)m_ReceiptDocumentReference[index];
+			return m_ReceiptDocumentReference[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -692,7 +692,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public DocumentReference getContractDocumentReference(int index) {
-			return (DocumentReference)m_ContractDocumentReference[index];
+			return m_ContractDocumentReference[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -733,7 +733,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public DocumentReference getAdditionalDocumentReference(int index) {
-			return (DocumentReference)m_AdditionalDocumentReference[index];
+			return m_AdditionalDocumentReference[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -1637,7 +1637,7 @@ namespace Zennetro.SimpleUBL {
 			System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(Zennetro.UBL2.Docs.SelfBilledCreditNote.SelfBilledCreditNote));
 			// With a namespace list supplied, the serializer emits only these prefixes instead of
 			// generating its own.
-			System.Xml.Serialization.XmlSerializerNamespaces mySer = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
 			
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// Indented output is for readability only. The schema does not depend on whitespace
@@ -1650,15 +1650,15 @@ namespace Zennetro.SimpleUBL {
 			
 			// The empty prefix makes the document namespace the default namespace, so the root
 			// element and document-level elements carry no prefix.
-			mySer.Add("", "urn:oasis:names:specification:ubl:schema:xsd:SelfBilledCreditNote-2");
-			mySer.Add("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
-			mySer.Add("cac", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2");
-			mySer.Add("qdt", "urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2");
-			mySer.Add("ccts", "urn:oasis:names:specification:ubl:schema:xsd:CoreComponentParameters-2");
-			mySer.Add("stat", "urn:oasis:names:specification:ubl:schema:xsd:DocumentStatusCode-1.0");
-			mySer.Add("udt", "urn:un:unece:uncefact:data:draft:UnqualifiedDataTypesSchemaModule:2");
-			mySer.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2");
-			mySer.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
+			namespaces.Add("", "urn:oasis:names:specification:ubl:schema:xsd:SelfBilledCreditNote-2");
+			namespaces.Add("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
+			namespaces.Add("cac", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2");
+			namespaces.Add("qdt", "urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2");
+			namespaces.Add("ccts", "urn:oasis:names:specification:ubl:schema:xsd:CoreComponentParameters-2");
+			namespaces.Add("stat", "urn:oasis:names:specification:ubl:schema:xsd:DocumentStatusCode-1.0");
+			namespaces.Add("udt", "urn:un:unece:uncefact:data:draft:UnqualifiedDataTypesSchemaModule:2");
+			namespaces.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2");
+			namespaces.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
 			
 			Zennetro.UBL2.Docs.SelfBilledCreditNote.SelfBilledCreditNote inner = new Zennetro.UBL2.Docs.SelfBilledCreditNote.SelfBilledCreditNote();
@@ -1668,7 +1668,7 @@ namespace Zennetro.SimpleUBL {
 			
 			// Serialize writes the root element and its content. Closing the writer below flushes
 			// any output still buffered.
-			mySerializer.Serialize(myWriter, inner, mySer);
+			mySerializer.Serialize(myWriter, inner, namespaces);
 			// Closing the writer flushes buffered output but leaves the stream open.
 			myWriter.Close();
 		}			

@@ -558,11 +558,11 @@ namespace Zennetro.SimpleUBL
 			// Clear before adding, so calling this twice on the same target does not duplicate the
 			// notes.
 			innerClass.NoteCollection.Clear();
-			foreach (Text n in m_Note)
+			foreach (Text note in m_Note)
 			{
-				Zennetro.UBL2.Common.BasicComponents.Note nin = new Zennetro.UBL2.Common.BasicComponents.Note();
-				n.setInnerClass(nin);
-				innerClass.NoteCollection.Add(nin);
+				Zennetro.UBL2.Common.BasicComponents.Note innerNote = new Zennetro.UBL2.Common.BasicComponents.Note();
+				note.setInnerClass(innerNote);
+				innerClass.NoteCollection.Add(innerNote);
 			}
 			innerClass.__DocumentCurrencyCode = new Zennetro.UBL2.Common.BasicComponents.DocumentCurrencyCode();
 			m_DocumentCurrencyCode.setInnerClass(innerClass.__DocumentCurrencyCode);
@@ -591,18 +591,18 @@ namespace Zennetro.SimpleUBL
 				m_StatementPeriod.setInnerClass(innerClass.StatementPeriod);
 			}
 			innerClass.AdditionalDocumentReferenceCollection.Clear();
-			foreach (DocumentReference m in m_AdditionalDocumentReference)
+			foreach (DocumentReference additionalDocumentReference in m_AdditionalDocumentReference)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference min = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference();
-				m.setInnerClass(min);
-				innerClass.AdditionalDocumentReferenceCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference innerAdditionalDocumentReference = new Zennetro.UBL2.Common.AggregateComponents.AdditionalDocumentReference();
+				additionalDocumentReference.setInnerClass(innerAdditionalDocumentReference);
+				innerClass.AdditionalDocumentReferenceCollection.Add(innerAdditionalDocumentReference);
 			}
 			innerClass.SignatureCollection.Clear();
-			foreach (Signature m in m_Signature)
+			foreach (Signature signature in m_Signature)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.Signature min = new Zennetro.UBL2.Common.AggregateComponents.Signature();
-				m.setInnerClass(min);
-				innerClass.SignatureCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.Signature innerSignature = new Zennetro.UBL2.Common.AggregateComponents.Signature();
+				signature.setInnerClass(innerSignature);
+				innerClass.SignatureCollection.Add(innerSignature);
 			}
 			// Both accounting parties are always written. A null party set through its property
 			// throws here.
@@ -636,32 +636,32 @@ namespace Zennetro.SimpleUBL
 				m_PaymentMeans.setInnerClass(innerClass.PaymentMeans);
 			}
 			innerClass.PaymentTermsCollection.Clear();
-			foreach (PaymentTerms m in m_PaymentTerms)
+			foreach (PaymentTerms paymentTerms in m_PaymentTerms)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.PaymentTerms min = new Zennetro.UBL2.Common.AggregateComponents.PaymentTerms();
-				m.setInnerClass(min);
-				innerClass.PaymentTermsCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.PaymentTerms innerPaymentTerms = new Zennetro.UBL2.Common.AggregateComponents.PaymentTerms();
+				paymentTerms.setInnerClass(innerPaymentTerms);
+				innerClass.PaymentTermsCollection.Add(innerPaymentTerms);
 			}
 			innerClass.AllowanceChargeCollection.Clear();
-			foreach (AllowanceCharge m in m_AllowanceCharge)
+			foreach (AllowanceCharge allowanceCharge in m_AllowanceCharge)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge min = new Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge();
-				m.setInnerClass(min);
-				innerClass.AllowanceChargeCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge innerAllowanceCharge = new Zennetro.UBL2.Common.AggregateComponents.AllowanceCharge();
+				allowanceCharge.setInnerClass(innerAllowanceCharge);
+				innerClass.AllowanceChargeCollection.Add(innerAllowanceCharge);
 			}
 			innerClass.TaxTotalCollection.Clear();
-			foreach (TaxTotal m in m_TaxTotal)
+			foreach (TaxTotal taxTotal in m_TaxTotal)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.TaxTotal min = new Zennetro.UBL2.Common.AggregateComponents.TaxTotal();
-				m.setInnerClass(min);
-				innerClass.TaxTotalCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.TaxTotal innerTaxTotal = new Zennetro.UBL2.Common.AggregateComponents.TaxTotal();
+				taxTotal.setInnerClass(innerTaxTotal);
+				innerClass.TaxTotalCollection.Add(innerTaxTotal);
 			}
 			innerClass.StatementLineCollection.Clear();
-			foreach (StatementLine m in m_StatementLine)
+			foreach (StatementLine statementLine in m_StatementLine)
 			{
-				Zennetro.UBL2.Common.AggregateComponents.StatementLine min = new Zennetro.UBL2.Common.AggregateComponents.StatementLine();
-				m.setInnerClass(min);
-				innerClass.StatementLineCollection.Add(min);
+				Zennetro.UBL2.Common.AggregateComponents.StatementLine innerStatementLine = new Zennetro.UBL2.Common.AggregateComponents.StatementLine();
+				statementLine.setInnerClass(innerStatementLine);
+				innerClass.StatementLineCollection.Add(innerStatementLine);
 			}
 		}
 

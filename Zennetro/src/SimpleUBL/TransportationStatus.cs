@@ -931,11 +931,11 @@ namespace Zennetro.SimpleUBL
             ns.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2");
             ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
-            Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus iec = new Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus();
+            Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus innerTransportationStatus = new Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus();
 
-            setInnerClass(iec);
+            setInnerClass(innerTransportationStatus);
 
-            serializer.Serialize(writer, iec, ns);
+            serializer.Serialize(writer, innerTransportationStatus, ns);
             // Closing the writer flushes it. Without this the stream may miss the end of the
             // document.
             writer.Close();
@@ -963,12 +963,12 @@ namespace Zennetro.SimpleUBL
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus));
-                Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus iec = new Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus();
+                Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus innerTransportationStatus = new Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus();
 
                 // The instance created on the line above is replaced by the deserialized one.
-                iec = (Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus)serializer.Deserialize(str);
+                innerTransportationStatus = (Zennetro.UBL2.Docs.TransportationStatus.TransportationStatus)serializer.Deserialize(str);
 
-                setOuterClass(iec);
+                setOuterClass(innerTransportationStatus);
             }
             catch (Exception ex)
             {

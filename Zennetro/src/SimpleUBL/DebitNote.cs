@@ -254,7 +254,7 @@ namespace Zennetro.SimpleUBL
 		/// </summary>
 		public Zennetro.SimpleUBL.Common.Text getNote(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.Text)m_Note[index];
+			return m_Note[index];
 		}
 
 		public  void addNote(Zennetro.SimpleUBL.Common.Text note)
@@ -505,7 +505,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.Period getInvoicePeriod(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.Period)m_InvoicePeriod[index];
+			return m_InvoicePeriod[index];
 		}
 
 		public  void addInvoicePeriod(Zennetro.SimpleUBL.Common.Period invoicePeriod)
@@ -537,7 +537,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.Response getDiscrepancyResponse(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.Response)m_DiscrepancyResponse[index];
+			return m_DiscrepancyResponse[index];
 		}
 
 		public  void addDiscrepancyResponse(Zennetro.SimpleUBL.Common.Response discrepancyResponse)
@@ -592,7 +592,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.BillingReference getBillingReference(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.BillingReference)m_BillingReference[index];
+			return m_BillingReference[index];
 		}
 
 		public  void addBillingReference(Zennetro.SimpleUBL.Common.BillingReference billingReference)
@@ -624,7 +624,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.DocumentReference getDespatchDocumentReference(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.DocumentReference)m_DespatchDocumentReference[index];
+			return m_DespatchDocumentReference[index];
 		}
 
 		public  void addDespatchDocumentReference(Zennetro.SimpleUBL.Common.DocumentReference despatchDocumentReference)
@@ -656,7 +656,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.DocumentReference getReceiptDocumentReference(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.DocumentReference)m_ReceiptDocumentReference[index];
+			return m_ReceiptDocumentReference[index];
 		}
 
 		public  void addReceiptDocumentReference(Zennetro.SimpleUBL.Common.DocumentReference receiptDocumentReference)
@@ -688,7 +688,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.DocumentReference getContractDocumentReference(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.DocumentReference)m_ContractDocumentReference[index];
+			return m_ContractDocumentReference[index];
 		}
 
 		public  void addContractDocumentReference(Zennetro.SimpleUBL.Common.DocumentReference contractDocumentReference)
@@ -720,7 +720,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.DocumentReference getAdditionalDocumentReference(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.DocumentReference)m_AdditionalDocumentReference[index];
+			return m_AdditionalDocumentReference[index];
 		}
 
 		public  void addAdditionalDocumentReference(Zennetro.SimpleUBL.Common.DocumentReference additionalDocumentReference)
@@ -752,7 +752,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.Signature getSignature(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.Signature)m_Signature[index];
+			return m_Signature[index];
 		}
 
 		public  void addSignature(Zennetro.SimpleUBL.Common.Signature signature)
@@ -863,7 +863,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.Payment getPrepaidPayment(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.Payment)m_PrepaidPayment[index];
+			return m_PrepaidPayment[index];
 		}
 
 		public  void addPrepaidPayment(Zennetro.SimpleUBL.Common.Payment prepaidPayment)
@@ -987,7 +987,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.TaxTotal getTaxTotal(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.TaxTotal)m_TaxTotal[index];
+			return m_TaxTotal[index];
 		}
 
 		public  void addTaxTotal(Zennetro.SimpleUBL.Common.TaxTotal taxTotal)
@@ -1036,7 +1036,7 @@ namespace Zennetro.SimpleUBL
 
 		public Zennetro.SimpleUBL.Common.DebitNoteLine getDebitNoteLine(int index)
 		{
-			return (Zennetro.SimpleUBL.Common.DebitNoteLine)m_DebitNoteLine[index];
+			return m_DebitNoteLine[index];
 		}
 
 		public  void addDebitNoteLine(Zennetro.SimpleUBL.Common.DebitNoteLine debitNoteLine)
@@ -1710,13 +1710,13 @@ namespace Zennetro.SimpleUBL
 			ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance"); 
 
 
-			Zennetro.UBL2.Docs.DebitNote.DebitNote p = new Zennetro.UBL2.Docs.DebitNote.DebitNote();
+			Zennetro.UBL2.Docs.DebitNote.DebitNote innerDebitNote = new Zennetro.UBL2.Docs.DebitNote.DebitNote();
 
-			// The model must be copied into p before Serialize; otherwise an empty document is
-			// written.
-			setInnerClass(p);
+			// The model must be copied into innerDebitNote before Serialize; otherwise an empty
+			// document is written.
+			setInnerClass(innerDebitNote);
 			
-			serializer.Serialize(writer, p, ns);
+			serializer.Serialize(writer, innerDebitNote, ns);
 			// Closing the writer flushes buffered output into str. Without this step the stream
 			// can be incomplete.
 			writer.Close();
@@ -1750,7 +1750,7 @@ namespace Zennetro.SimpleUBL
 				// current model unchanged. An exception inside setOuterClass can leave it partly
 				// loaded.
 				innerDebitNote = (Zennetro.UBL2.Docs.DebitNote.DebitNote)serializer.Deserialize(str);
-				setOuterClass((Zennetro.UBL2.Docs.DebitNote.DebitNote)innerDebitNote);
+				setOuterClass(innerDebitNote);
 			} 
 			catch(Exception e) 
 			{

@@ -774,7 +774,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public Signature getSignature(int index) {
-			return (Signature)m_Signature[index];
+			return m_Signature[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -887,7 +887,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public AllowanceCharge getAllowanceCharge(int index) {
-			return (AllowanceCharge)m_AllowanceCharge[index];
+			return m_AllowanceCharge[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -974,7 +974,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public TaxTotal getTaxTotal(int index) {
-			return (TaxTotal)m_TaxTotal[index];
+			return m_TaxTotal[index];
 		}
 
 		/// <summary>Add an item to the list</summary>
@@ -1028,7 +1028,7 @@ namespace Zennetro.SimpleUBL {
 		/// <summary>Get list item at specified index</summary>
 		/// <param name="index">Index of the list</param>
 		public CreditNoteLine getCreditNoteLine(int index) {
-			return (CreditNoteLine)m_CreditNoteLine[index];
+			return m_CreditNoteLine[index];
 		}
 
 		/// <summary>Add an item to the list</summary>

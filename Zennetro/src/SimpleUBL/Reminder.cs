@@ -1867,7 +1867,7 @@ namespace Zennetro.SimpleUBL
         /// <param name="str">The stream to write into.</param>
         public void Write(System.IO.Stream str)
         {
-            XmlSerializer doc = new XmlSerializer(typeof(schema.Reminder));
+            XmlSerializer serializer = new XmlSerializer(typeof(schema.Reminder));
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
@@ -1891,9 +1891,9 @@ ns.Add("ext", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionCompo
 ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
             // A fresh schema object is built on every write, so nothing from a previous write is
             // carried over.
-            schema.Reminder newSchema = new schema.Reminder();
-            setInnerClass(newSchema);
-            doc.Serialize(writer, newSchema, ns);
+            schema.Reminder innerReminder = new schema.Reminder();
+            setInnerClass(innerReminder);
+            serializer.Serialize(writer, innerReminder, ns);
             // Closing the writer flushes its buffer. Without it, the tail of the document may
             // never reach the stream.
             writer.Close();
@@ -1919,16 +1919,16 @@ ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
         {
             try
             {        
-                XmlSerializer doc = new XmlSerializer(typeof(schema.Reminder));
+                XmlSerializer serializer = new XmlSerializer(typeof(schema.Reminder));
                 
                 //Then, we get the document
-                schema.Reminder newSchema = new schema.Reminder();
+                schema.Reminder innerReminder = new schema.Reminder();
                 // Deserialize returns a new object, so the instance built on the line before is
                 // replaced. Malformed XML, or a root element other than Reminder, throws here.
-                newSchema = (schema.Reminder) doc.Deserialize(str);
+                innerReminder = (schema.Reminder) serializer.Deserialize(str);
 
                 //Then, we copy all the informations in
-                setOuterClass(newSchema); 
+                setOuterClass(innerReminder); 
             }
             catch(Exception e)
             {

@@ -55,7 +55,7 @@ namespace SimpleUBL.Tests
                 + "<cbc:IssueDate>2024-03-01</cbc:IssueDate>";
             GatedStream invalid = new GatedStream(head + "<cbc:ID>INV-1</cbc:ID></Invoice>", Encoding.UTF8.GetByteCount(head));
             string errors = null;
-            Thread other = new Thread(() => errors = NewInvoice().GetValidationErrors(invalid));
+            Thread other = new Thread(() => errors = NewInvoice().GetValidationErrors(invalid)) { IsBackground = true };
             other.Start();
             Assert.True(invalid.Reached.Wait(TimeSpan.FromSeconds(30)));
 
